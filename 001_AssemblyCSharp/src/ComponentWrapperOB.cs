@@ -1,0 +1,4 @@
+public partial class ComponentWrapper : PlayerTask
+{
+	public string Text;
+}

@@ -1,0 +1,66 @@
+using System;
+using UnhollowerBaseLib;
+using UnityEngine;
+
+public partial class CooldownTargetController : MonoBehaviour
+	{
+		public CooldownTargetController(IntPtr a) : base(a)
+		{
+		}
+		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+		public static Il2CppSystem.Type Il2CppType
+		{
+			get
+			{
+				return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<CooldownTargetController>.NativeClassPtr));
+			}
+		}
+		public unsafe Collider2DComparers CurrentTarget
+		{
+			get
+			{
+				IntPtr objectPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentTarget));
+				return objectPtr == IntPtr.Zero ? null : new Collider2DComparers(objectPtr);
+			}
+			set { *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentTarget)) = IL2CPP.Il2CppObjectBaseToPtr(value); }
+		}
+		
+		public unsafe SpriteRenderer renderer
+		{
+			get
+			{
+				IntPtr objectPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_renderer));
+				return objectPtr == IntPtr.Zero ? null : new SpriteRenderer(objectPtr);
+			}
+			set { *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_renderer)) = IL2CPP.Il2CppObjectBaseToPtr(value); }
+		}
+		
+		public unsafe TextMeshBuilder TimerText
+		{
+			get
+			{
+				IntPtr objectPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TimerText));
+				return objectPtr == IntPtr.Zero ? null : new TextMeshBuilder(objectPtr);
+			}
+			set { *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TimerText)) = IL2CPP.Il2CppObjectBaseToPtr(value); }
+		}
+		
+		public unsafe bool isCoolingDown
+		{
+			get { return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isCoolingDown)); }
+			set { *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isCoolingDown)) = value; }
+		}
+		
+		public unsafe bool isActive
+		{
+			get { return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isActive)); }
+			set { *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isActive)) = value; }
+		}
+		
+		public unsafe Vector2 Offset
+		{
+			get { return *(Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FFHAJFJBHHN)); }
+			set { *(Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FFHAJFJBHHN)) = value; }
+		}
+		
+	}

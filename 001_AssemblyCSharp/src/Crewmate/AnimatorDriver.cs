@@ -1,0 +1,8 @@
+using UnityEngine;
+using UnityEngine.Serialization;
+
+public class AnimatorDriver : MonoBehaviour
+{
+    [FormerlySerializedAs("anim")]
+    public Animator TargetAnimator;
+}

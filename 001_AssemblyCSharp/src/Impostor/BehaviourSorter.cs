@@ -1,0 +1,7 @@
+using System.Collections.Generic;
+using UnityEngine;
+
+public partial class BehaviourSorter : Singleton<BehaviourSorter>
+{
+	public List<ClickInputHandler> Buttons;
+}

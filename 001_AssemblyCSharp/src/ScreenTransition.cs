@@ -1,0 +1,2 @@
+public class ScreenTransition : Il2CppSystem.Object {
+}
