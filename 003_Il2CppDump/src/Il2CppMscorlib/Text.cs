@@ -1,0 +1,18 @@
+// Il2Cppmscorlib proxies of mscorlib types the game's assemblies use.
+using UnhollowerBaseLib;
+
+namespace Il2CppSystem.Text
+{
+	using IntPtr = global::System.IntPtr;
+
+	public sealed class StringBuilder : Object
+	{
+		public StringBuilder(IntPtr pointer) : base(pointer) { }
+
+		static StringBuilder()
+		{
+			Il2CppClassPointerStore<StringBuilder>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Text", "StringBuilder");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<StringBuilder>.NativeClassPtr);
+		}
+	}
+}
