@@ -126,4 +126,17 @@ public class DebugConsole : MonoBehaviour
 	private static readonly IntPtr NativeFieldInfoPtr_HasNew;
 
 	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+	public sealed class LogEntry : Il2CppSystem.Object
+	{
+		static LogEntry()
+		{
+			Il2CppClassPointerStore<DebugConsole.LogEntry>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DebugConsole>.NativeClassPtr, "LogEntry");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DebugConsole.LogEntry>.NativeClassPtr);
+		}
+
+		public LogEntry(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
 }

@@ -1149,12 +1149,12 @@ public class PurchaseShopPanel : Singleton<PurchaseShopPanel>
             return *(bool*)Unbox(result);
         }
 
-        public unsafe GCJOJFHCCGP Target
+        public unsafe ProductIdProvider Target
         {
             get
             {
                 IntPtr value = *FieldSlot(this, NativeFieldInfoPtr_Target);
-                return value == IntPtr.Zero ? null : new GCJOJFHCCGP(value);
+                return value == IntPtr.Zero ? null : new ProductIdProvider(value);
             }
             set { *FieldSlot(this, NativeFieldInfoPtr_Target) = IL2CPP.Il2CppObjectBaseToPtr(value); }
         }
@@ -1203,12 +1203,12 @@ public class PurchaseShopPanel : Singleton<PurchaseShopPanel>
             return *(bool*)Unbox(result);
         }
 
-        public unsafe GCJOJFHCCGP Target
+        public unsafe ProductIdProvider Target
         {
             get
             {
                 IntPtr value = *FieldSlot(this, NativeFieldInfoPtr_Target);
-                return value == IntPtr.Zero ? null : new GCJOJFHCCGP(value);
+                return value == IntPtr.Zero ? null : new ProductIdProvider(value);
             }
             set { *FieldSlot(this, NativeFieldInfoPtr_Target) = IL2CPP.Il2CppObjectBaseToPtr(value); }
         }

@@ -1,0 +1,6 @@
+public partial class ScanTextView
+{
+	public enum ScanMode
+	{
+	}
+}
