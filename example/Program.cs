@@ -2,7 +2,9 @@
 // holds proxies of the game's objects, reads and changes their fields, calls their methods and prints what came back.
 using System;
 using Il2CppSystem.Collections.Generic;
+using Twitch;
 using UnhollowerBaseLib;
+using UnhollowerRuntimeLib;
 
 internal static unsafe class Program
 {
@@ -29,5 +31,37 @@ internal static unsafe class Program
 		for (var i = 0; i < items.Length; i++)
 			Console.Write(" " + items[i]);
 		Console.WriteLine();
+
+		// The host: the game's Twitch link, a DDE server that keeps its listeners in a static event field and
+		// hands each command it pumps to them.
+		var ddeClass = Il2CppClassPointerStore<SimpleDdeServer>.NativeClassPtr;
+		var onExecute = IL2CPP.GetIl2CppField(ddeClass, "OnExecute");
+		IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethodByToken(ddeClass, 100691228), (self, args) => IntPtr.Zero);
+		IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethodByToken(ddeClass, 100691226), (self, args) =>
+		{
+			IL2CPP.il2cpp_field_static_set_value(onExecute, args[0]);
+			return IntPtr.Zero;
+		});
+		IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethodByToken(ddeClass, 100691231), (self, args) =>
+		{
+			*(int*)Field<SimpleDdeServer>(self, "instanceId") = IL2CPP.Il2CppStringToManaged((IntPtr)args[0]).Length;
+			return IntPtr.Zero;
+		});
+		IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethodByToken(ddeClass, 100691229), (self, args) =>
+		{
+			IntPtr listener, exc = IntPtr.Zero;
+			IL2CPP.il2cpp_field_static_get_value(onExecute, &listener);
+			var invoke = IL2CPP.GetIl2CppMethod(IL2CPP.il2cpp_object_get_class(listener), false, "Invoke", "System.Void", "System.String");
+			var command = (void*)IL2CPP.ManagedStringToIl2Cpp("!vote skip");
+			IL2CPP.il2cpp_runtime_invoke(invoke, listener, &command, ref exc);
+			return IntPtr.Zero;
+		});
+
+		// The mod: listens to the Twitch link's commands.
+		SimpleDdeServer.add_OnExecute(DelegateSupport.ConvertDelegate<Il2CppSystem.Action<string>>(new Action<string>(command => Console.WriteLine("Twitch command reached the mod: " + command))));
+		var server = new SimpleDdeServer();
+		server.Register("TwitchLink");
+		server.Pump();
+		Console.WriteLine("DDE server instance id: " + server.instanceId);
 	}
 }

@@ -30,7 +30,10 @@ namespace UnhollowerBaseLib
 			RuntimeHelpers.RunClassConstructor(type.TypeHandle);
 			// Types with no static constructor of their own (enums, plain structs, field-only classes) are found by name.
 			if (nativeClassPtr == IntPtr.Zero && type.TypeInitializer == null)
-				NativeClassPtr = IL2CPP.GetIl2CppClass(type.Assembly.GetName().Name + ".dll", type.Namespace ?? "", type.Name);
+			{
+				var namespaze = type.Namespace ?? "";
+				NativeClassPtr = IL2CPP.GetIl2CppClass(type.Assembly.GetName().Name + ".dll", namespaze.StartsWith("Il2CppSystem") ? namespaze.Substring("Il2Cpp".Length) : namespaze, type.Name);
+			}
 		}
 	}
 }
