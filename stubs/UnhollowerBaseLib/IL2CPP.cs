@@ -472,9 +472,11 @@ namespace UnhollowerBaseLib
 				return o.Pointer;
 			var klass = (IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(type).GetProperty("NativeClassPtr").GetValue(null);
 			var data = Alloc(ClassOf(klass).ValueSize);
-			Marshal.StructureToPtr(value, data, false);
+			typeof(IL2CPP).GetMethod(nameof(WriteValue), BindingFlags.NonPublic | BindingFlags.Static).MakeGenericMethod(type).Invoke(null, new[] { data, value });
 			return il2cpp_value_box(klass, data);
 		}
+
+		private static void WriteValue<T>(IntPtr data, object value) => Unsafe.Write((void*)data, (T)value);
 
 		public static T PointerToValueGeneric<T>(IntPtr objectPointer, bool isFieldPointer, bool valueTypeWouldBeBoxed)
 		{
