@@ -5,6 +5,13 @@ using UnhollowerRuntimeLib;
 
 public partial class AudioPlayer : Il2CppSystem.Object
 {
+	static AudioPlayer()
+	{
+		Il2CppClassPointerStore<AudioPlayer>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "AudioPlayer");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AudioPlayer>.NativeClassPtr);
+		AudioPlayer.NativeFieldInfoPtr_AAFNAHMOHMH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AudioPlayer>.NativeClassPtr, "AAFNAHMOHMH");
+	}
+
 	public AudioPlayer(IntPtr a) : base(a)
 	{
 	}
@@ -41,6 +48,8 @@ public partial class AudioPlayer : Il2CppSystem.Object
 			*(IntPtr*)((void*)intPtr) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
+
+	private static readonly IntPtr NativeFieldInfoPtr_AAFNAHMOHMH;
 
 	public sealed class PlaybackOptions : Il2CppSystem.MulticastDelegate
 	{
