@@ -484,4 +484,30 @@ public partial class AdConsentPrompt : MonoBehaviour
 	private static readonly IntPtr NativeMethodInfoPtr_SetPersonalized_Public_Void_1;
 
 	private static readonly IntPtr NativeMethodInfoPtr_CEMHAJJIMDE_Public_Void_1;
+
+	static AdConsentPrompt()
+	{
+		Il2CppClassPointerStore<AdConsentPrompt>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "AdConsentPrompt");
+		AdConsentPrompt.NativeMethodInfoPtr_AADGACJICNG_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AdConsentPrompt>.NativeClassPtr, false, "AADGACJICNG", "System.Void", new string[0]);
+		AdConsentPrompt.NativeMethodInfoPtr_FKOMGPONAAO_Public_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AdConsentPrompt>.NativeClassPtr, false, "FKOMGPONAAO", "System.Collections.IEnumerator", new string[0]);
+		AdConsentPrompt.NativeMethodInfoPtr_CDGJCDKIGKL_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AdConsentPrompt>.NativeClassPtr, false, "CDGJCDKIGKL", "System.Void", new string[0]);
+		AdConsentPrompt.NativeMethodInfoPtr_PLLDIHNGKEC_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AdConsentPrompt>.NativeClassPtr, false, "PLLDIHNGKEC", "System.Void", new string[0]);
+		AdConsentPrompt.NativeMethodInfoPtr_OGGDGPKKENI_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AdConsentPrompt>.NativeClassPtr, false, "OGGDGPKKENI", "System.Void", new string[0]);
+		AdConsentPrompt.NativeMethodInfoPtr_AFPIEBJDBPG_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AdConsentPrompt>.NativeClassPtr, false, "AFPIEBJDBPG", "System.Void", new string[0]);
+		AdConsentPrompt.NativeMethodInfoPtr_HILLGFLKJIE_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AdConsentPrompt>.NativeClassPtr, false, "HILLGFLKJIE", "System.Void", new string[0]);
+		AdConsentPrompt.NativeMethodInfoPtr_MNNCOJKKEIH_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AdConsentPrompt>.NativeClassPtr, false, "MNNCOJKKEIH", "System.Void", new string[0]);
+		AdConsentPrompt.NativeMethodInfoPtr_GHCNBMAJHLG_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AdConsentPrompt>.NativeClassPtr, false, "GHCNBMAJHLG", "System.Void", new string[0]);
+		AdConsentPrompt.NativeMethodInfoPtr_KMNOJGNJALI_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AdConsentPrompt>.NativeClassPtr, false, "KMNOJGNJALI", "System.Void", new string[0]);
+		AdConsentPrompt.NativeMethodInfoPtr_MBPLOAJJLFG_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AdConsentPrompt>.NativeClassPtr, false, "MBPLOAJJLFG", "System.Void", new string[0]);
+		AdConsentPrompt.NativeMethodInfoPtr_CGPMNGEIIDP_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AdConsentPrompt>.NativeClassPtr, false, "CGPMNGEIIDP", "System.Void", new string[0]);
+		AdConsentPrompt.NativeMethodInfoPtr_CHPDOIHNHFB_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AdConsentPrompt>.NativeClassPtr, false, "CHPDOIHNHFB", "System.Void", new string[0]);
+		AdConsentPrompt.NativeMethodInfoPtr_GBKCEIGDMAO_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AdConsentPrompt>.NativeClassPtr, false, "GBKCEIGDMAO", "System.Void", new string[0]);
+		AdConsentPrompt.NativeMethodInfoPtr_HFANBNMKBCM_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AdConsentPrompt>.NativeClassPtr, false, "HFANBNMKBCM", "System.Void", new string[0]);
+		AdConsentPrompt.NativeMethodInfoPtr_MFKIMCKGMIM_Public_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AdConsentPrompt>.NativeClassPtr, false, "MFKIMCKGMIM", "System.Collections.IEnumerator", new string[0]);
+		AdConsentPrompt.NativeMethodInfoPtr_AJLFJMHMGOB_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AdConsentPrompt>.NativeClassPtr, false, "AJLFJMHMGOB", "System.Void", new string[0]);
+	}
+
+	public AdConsentPrompt(IntPtr pointer) : base(pointer)
+	{
+	}
 }
