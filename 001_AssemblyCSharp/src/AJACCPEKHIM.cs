@@ -18,6 +18,13 @@ public class SegmentBoundary : TaskController
 		}
 	}
 
+	static SegmentBoundary()
+	{
+		Il2CppClassPointerStore<SegmentBoundary>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "AJACCPEKHIM");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SegmentBoundary>.NativeClassPtr);
+		SegmentBoundary.NativeFieldInfoPtr_EndAt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SegmentBoundary>.NativeClassPtr, "EndAt");
+	}
+
 	public SegmentBoundary(IntPtr A_0) : base(A_0)
 	{
 	}

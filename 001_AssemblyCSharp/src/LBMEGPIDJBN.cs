@@ -12,6 +12,29 @@ using Object = System.Object;
 
 public partial class ButtonPanel : ScreenTransition
 {
+	static ButtonPanel()
+	{
+		Il2CppClassPointerStore<ButtonPanel>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "LBMEGPIDJBN");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ButtonPanel>.NativeClassPtr);
+		NativeFieldInfoPtr_LIBEDACAJLE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonPanel>.NativeClassPtr, "LIBEDACAJLE");
+		NativeFieldInfoPtr_DONCOHCBNMK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonPanel>.NativeClassPtr, "DONCOHCBNMK");
+		NativeFieldInfoPtr_FFHAEJPKKMA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonPanel>.NativeClassPtr, "FFHAEJPKKMA");
+		NativeFieldInfoPtr_HAJNJBJGIEG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonPanel>.NativeClassPtr, "HAJNJBJGIEG");
+		NativeFieldInfoPtr_LGOGIKLHBEO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonPanel>.NativeClassPtr, "LGOGIKLHBEO");
+		NativeFieldInfoPtr_FMPAEMEDOGN = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonPanel>.NativeClassPtr, "FMPAEMEDOGN");
+		NativeFieldInfoPtr_NJABGKDCBCG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonPanel>.NativeClassPtr, "NJABGKDCBCG");
+		NativeFieldInfoPtr_HKDBJACCJEP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonPanel>.NativeClassPtr, "HKDBJACCJEP");
+		NativeFieldInfoPtr_HKIGCBHHJHE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonPanel>.NativeClassPtr, "HKIGCBHHJHE");
+		NativeFieldInfoPtr_LeftSide = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonPanel>.NativeClassPtr, "LeftSide");
+		NativeFieldInfoPtr_Buttons = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonPanel>.NativeClassPtr, "Buttons");
+		NativeFieldInfoPtr_LeftLights = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonPanel>.NativeClassPtr, "LeftLights");
+		NativeFieldInfoPtr_RightLights = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonPanel>.NativeClassPtr, "RightLights");
+		NativeFieldInfoPtr_BODMCOLKEDE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonPanel>.NativeClassPtr, "BODMCOLKEDE");
+		NativeFieldInfoPtr_NLMEGBGCMKF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonPanel>.NativeClassPtr, "NLMEGBGCMKF");
+		NativeFieldInfoPtr_ButtonPressSound = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonPanel>.NativeClassPtr, "ButtonPressSound");
+		NativeFieldInfoPtr_FailSound = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonPanel>.NativeClassPtr, "FailSound");
+	}
+
 	public ButtonPanel(IntPtr pointer) : base(pointer)
 	{
 	}
@@ -227,6 +250,40 @@ public partial class ButtonPanel : ScreenTransition
 			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FailSound)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
 	}
+
+	private static readonly IntPtr NativeFieldInfoPtr_LIBEDACAJLE;
+
+	private static readonly IntPtr NativeFieldInfoPtr_DONCOHCBNMK;
+
+	private static readonly IntPtr NativeFieldInfoPtr_FFHAEJPKKMA;
+
+	private static readonly IntPtr NativeFieldInfoPtr_HAJNJBJGIEG;
+
+	private static readonly IntPtr NativeFieldInfoPtr_LGOGIKLHBEO;
+
+	private static readonly IntPtr NativeFieldInfoPtr_FMPAEMEDOGN;
+
+	private static readonly IntPtr NativeFieldInfoPtr_NJABGKDCBCG;
+
+	private static readonly IntPtr NativeFieldInfoPtr_HKDBJACCJEP;
+
+	private static readonly IntPtr NativeFieldInfoPtr_HKIGCBHHJHE;
+
+	private static readonly IntPtr NativeFieldInfoPtr_LeftSide;
+
+	private static readonly IntPtr NativeFieldInfoPtr_Buttons;
+
+	private static readonly IntPtr NativeFieldInfoPtr_LeftLights;
+
+	private static readonly IntPtr NativeFieldInfoPtr_RightLights;
+
+	private static readonly IntPtr NativeFieldInfoPtr_BODMCOLKEDE;
+
+	private static readonly IntPtr NativeFieldInfoPtr_NLMEGBGCMKF;
+
+	private static readonly IntPtr NativeFieldInfoPtr_ButtonPressSound;
+
+	private static readonly IntPtr NativeFieldInfoPtr_FailSound;
 
 	public sealed class BlinkRoutine : Il2CppSystem.Object
 	{

@@ -5,6 +5,18 @@ using UnityEngine;
 
 public partial class WireSwitch : ScreenTransition
 {
+	static WireSwitch()
+	{
+		Il2CppClassPointerStore<WireSwitch>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "WireSwitch");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WireSwitch>.NativeClassPtr);
+		NativeFieldInfoPtr_GMFGAPJDPGC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WireSwitch>.NativeClassPtr, "GMFGAPJDPGC");
+		NativeFieldInfoPtr_DLJPCHPJILP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WireSwitch>.NativeClassPtr, "DLJPCHPJILP");
+		NativeFieldInfoPtr_RightWireParent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WireSwitch>.NativeClassPtr, "RightWireParent");
+		NativeFieldInfoPtr_LeftWireParent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WireSwitch>.NativeClassPtr, "LeftWireParent");
+		NativeFieldInfoPtr_Switch = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WireSwitch>.NativeClassPtr, "Switch");
+		NativeFieldInfoPtr_SwitchSound = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WireSwitch>.NativeClassPtr, "SwitchSound");
+		NativeFieldInfoPtr_MJFPNHGICPH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WireSwitch>.NativeClassPtr, "MJFPNHGICPH");
+	}
 	public WireSwitch(IntPtr a) : base(a) {}
 	[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 	public static Il2CppSystem.Type Il2CppType
@@ -155,6 +167,13 @@ public partial class WireSwitch : ScreenTransition
 			*(bool*)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MJFPNHGICPH)) = value;
 		}
 	}
+	private static readonly IntPtr NativeFieldInfoPtr_GMFGAPJDPGC;
+	private static readonly IntPtr NativeFieldInfoPtr_DLJPCHPJILP;
+	private static readonly IntPtr NativeFieldInfoPtr_RightWireParent;
+	private static readonly IntPtr NativeFieldInfoPtr_LeftWireParent;
+	private static readonly IntPtr NativeFieldInfoPtr_Switch;
+	private static readonly IntPtr NativeFieldInfoPtr_SwitchSound;
+	private static readonly IntPtr NativeFieldInfoPtr_MJFPNHGICPH;
 	public sealed class WireSwitchIterator : Il2CppSystem.Object
 	{
 		static WireSwitchIterator()

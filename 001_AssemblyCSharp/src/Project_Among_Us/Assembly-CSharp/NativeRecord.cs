@@ -47,6 +47,21 @@ public partial class NativeRecord : ArrowContributor
 		}
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr_JNIJANBJDAF;
+
+	private static readonly IntPtr NativeFieldInfoPtr_DNKIAHLBJJC;
+
+	private static readonly IntPtr NativeFieldInfoPtr_HKCGLAIDJHF;
+
+	static NativeRecord()
+	{
+		Il2CppClassPointerStore<NativeRecord>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "NativeRecord");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NativeRecord>.NativeClassPtr);
+		NativeRecord.NativeFieldInfoPtr_JNIJANBJDAF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeRecord>.NativeClassPtr, "JNIJANBJDAF");
+		NativeRecord.NativeFieldInfoPtr_DNKIAHLBJJC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeRecord>.NativeClassPtr, "DNKIAHLBJJC");
+		NativeRecord.NativeFieldInfoPtr_HKCGLAIDJHF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeRecord>.NativeClassPtr, "HKCGLAIDJHF");
+	}
+
 	public NativeRecord(IntPtr pointer)
 		: base(pointer)
 	{

@@ -7,6 +7,39 @@ using UnhollowerRuntimeLib;
 
 public partial class ScanTextView : ScreenTransition
 {
+	private static readonly IntPtr NativeFieldInfoPtr_JLLPDGFDEDF;
+	private static readonly IntPtr NativeFieldInfoPtr_HFNPEFCAMME;
+	private static readonly IntPtr NativeFieldInfoPtr_text;
+	private static readonly IntPtr NativeFieldInfoPtr_charStats;
+	private static readonly IntPtr NativeFieldInfoPtr_gauge;
+	private static readonly IntPtr NativeFieldInfoPtr_DJFHHGCKFAP;
+	private static readonly IntPtr NativeFieldInfoPtr_ScanDuration;
+	private static readonly IntPtr NativeFieldInfoPtr_ScanTimer;
+	private static readonly IntPtr NativeFieldInfoPtr_EOFFAJKKDMI;
+	private static readonly IntPtr NativeFieldInfoPtr_ScanSound;
+	private static readonly IntPtr NativeFieldInfoPtr_TextSound;
+	private static readonly IntPtr NativeFieldInfoPtr_OGAGPOGKGLM;
+	private static readonly IntPtr NativeFieldInfoPtr_DCCFKHIPIOF;
+	
+	static ScanTextView()
+	{
+		Il2CppClassPointerStore<ScanTextView>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ScanTextView");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ScanTextView>.NativeClassPtr);
+		NativeFieldInfoPtr_JLLPDGFDEDF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScanTextView>.NativeClassPtr, "JLLPDGFDEDF");
+		NativeFieldInfoPtr_HFNPEFCAMME = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScanTextView>.NativeClassPtr, "HFNPEFCAMME");
+		NativeFieldInfoPtr_text = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScanTextView>.NativeClassPtr, "text");
+		NativeFieldInfoPtr_charStats = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScanTextView>.NativeClassPtr, "charStats");
+		NativeFieldInfoPtr_gauge = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScanTextView>.NativeClassPtr, "gauge");
+		NativeFieldInfoPtr_DJFHHGCKFAP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScanTextView>.NativeClassPtr, "DJFHHGCKFAP");
+		NativeFieldInfoPtr_ScanDuration = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScanTextView>.NativeClassPtr, "ScanDuration");
+		NativeFieldInfoPtr_ScanTimer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScanTextView>.NativeClassPtr, "ScanTimer");
+		NativeFieldInfoPtr_EOFFAJKKDMI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScanTextView>.NativeClassPtr, "EOFFAJKKDMI");
+		NativeFieldInfoPtr_ScanSound = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScanTextView>.NativeClassPtr, "ScanSound");
+		NativeFieldInfoPtr_TextSound = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScanTextView>.NativeClassPtr, "TextSound");
+		NativeFieldInfoPtr_OGAGPOGKGLM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScanTextView>.NativeClassPtr, "OGAGPOGKGLM");
+		NativeFieldInfoPtr_DCCFKHIPIOF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScanTextView>.NativeClassPtr, "DCCFKHIPIOF");
+	}
+	
 	public ScanTextView(IntPtr a) : base(a)
 	{
 	}
@@ -492,6 +525,12 @@ public partial class ScanTextView : ScreenTransition
 		private static readonly IntPtr NativeMethodInfoPtr_Current;
 		private static readonly IntPtr NativeMethodInfoPtr_Reset;
 		private static readonly IntPtr NativeMethodInfoPtr_NonGenericCurrent;
+		static ScanWaiter()
+		{
+			Il2CppClassPointerStore<ScanTextView.ScanWaiter>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ScanTextView>.NativeClassPtr, "ScanWaiter");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ScanTextView.ScanWaiter>.NativeClassPtr);
+			NativeMethodInfoPtr_Dispose = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScanTextView.ScanWaiter>.NativeClassPtr, false, "Dispose", "System.Void", new string[0]);
+		}
 		[CallerCount(10657)]
 		public unsafe void Dispose()
 		{
