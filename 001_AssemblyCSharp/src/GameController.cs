@@ -4,6 +4,48 @@ using UnhollowerBaseLib.Attributes;
 
 public partial class GameController : NetworkClient
 {
+    private static readonly IntPtr NativeFieldInfoPtr_Instance;
+
+    private static readonly IntPtr NativeFieldInfoPtr_AutoOpenStore;
+
+    private static readonly IntPtr NativeFieldInfoPtr_GameMode;
+
+    private static readonly IntPtr NativeFieldInfoPtr_OnlineScene;
+
+    private static readonly IntPtr NativeFieldInfoPtr_MainMenuScene;
+
+    private static readonly IntPtr NativeFieldInfoPtr_GameDataPrefab;
+
+    private static readonly IntPtr NativeFieldInfoPtr_PlayerPrefab;
+
+    private static readonly IntPtr NativeFieldInfoPtr_ShipPrefabs;
+
+    private static readonly IntPtr NativeFieldInfoPtr_TutorialMapId;
+
+    private static readonly IntPtr NativeFieldInfoPtr_SpawnRadius;
+
+    private static readonly IntPtr NativeFieldInfoPtr_discoverState;
+
+    private static readonly IntPtr NativeFieldInfoPtr_GameListHandlers;
+
+    static GameController()
+    {
+        Il2CppClassPointerStore<GameController>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "GameController");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GameController>.NativeClassPtr);
+        GameController.NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameController>.NativeClassPtr, "Instance");
+        GameController.NativeFieldInfoPtr_AutoOpenStore = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameController>.NativeClassPtr, "AutoOpenStore");
+        GameController.NativeFieldInfoPtr_GameMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameController>.NativeClassPtr, "GameMode");
+        GameController.NativeFieldInfoPtr_OnlineScene = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameController>.NativeClassPtr, "OnlineScene");
+        GameController.NativeFieldInfoPtr_MainMenuScene = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameController>.NativeClassPtr, "MainMenuScene");
+        GameController.NativeFieldInfoPtr_GameDataPrefab = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameController>.NativeClassPtr, "GameDataPrefab");
+        GameController.NativeFieldInfoPtr_PlayerPrefab = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameController>.NativeClassPtr, "PlayerPrefab");
+        GameController.NativeFieldInfoPtr_ShipPrefabs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameController>.NativeClassPtr, "ShipPrefabs");
+        GameController.NativeFieldInfoPtr_TutorialMapId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameController>.NativeClassPtr, "TutorialMapId");
+        GameController.NativeFieldInfoPtr_SpawnRadius = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameController>.NativeClassPtr, "SpawnRadius");
+        GameController.NativeFieldInfoPtr_discoverState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameController>.NativeClassPtr, "discoverState");
+        GameController.NativeFieldInfoPtr_GameListHandlers = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameController>.NativeClassPtr, "GameListHandlers");
+    }
+
     public GameController(IntPtr a) : base(a)
     {
     }
@@ -387,5 +429,15 @@ public partial class GameController : NetworkClient
         private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1;
 
         private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_1;
+
+        static AuxiliaryCoroutine()
+        {
+            Il2CppClassPointerStore<GameController.AuxiliaryCoroutine>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<GameController>.NativeClassPtr, "AuxiliaryCoroutine");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GameController.AuxiliaryCoroutine>.NativeClassPtr);
+        }
+
+        public AuxiliaryCoroutine(IntPtr a) : base(a)
+        {
+        }
     }
 }

@@ -5,8 +5,46 @@ using UnityEngine;
 
 public partial class ItemCollection : Singleton<ItemCollection>
 {
+	static ItemCollection()
+	{
+		Il2CppClassPointerStore<ItemCollection>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ItemCollection");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ItemCollection>.NativeClassPtr);
+	}
+
+	public ItemCollection(IntPtr a) : base(a)
+	{
+	}
+
 	public sealed partial class ObjectCompilerGeneratedNPrivateSealedObFu2PLBoInFu2PLPiUnique : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_ObjectCompilerGeneratedNPrivateSealedObFu2PLBoInFu2PLPiUnique_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Func_2_PLFDMKKDEMI_Boolean_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Func_2_PLFDMKKDEMI_Int32_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Func_2_PLFDMKKDEMI_Int32_1;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Func_2_Ping_Boolean_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Func_2_Ping_Boolean_1;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Func_2_PLFDMKKDEMI_Int32_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PLFDMKKDEMI_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Int32_PLFDMKKDEMI_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Int32_PLFDMKKDEMI_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Ping_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Ping_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Int32_PLFDMKKDEMI_2;
+
 		public ObjectCompilerGeneratedNPrivateSealedObFu2PLBoInFu2PLPiUnique(IntPtr a) : base(a)
 		{
 			
@@ -342,7 +380,7 @@ public partial class ItemCollection : Singleton<ItemCollection>
 
 		private static readonly IntPtr NativeFieldInfoPtr___current;
 
-		private static readonly IntPtr NativeFieldInfoPtr_field_Private_IpSelector_0;
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_NKLOAOILJOJ_0;
 
 		private static readonly IntPtr NativeFieldInfoPtr___this;
 

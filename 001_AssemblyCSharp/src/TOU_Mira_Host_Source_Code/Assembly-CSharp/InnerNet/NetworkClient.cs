@@ -3,7 +3,7 @@ using Hazel;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
-public class NetworkClient : UnityEngine.MonoBehaviour
+public partial class NetworkClient : UnityEngine.MonoBehaviour
 {
 	private static readonly IntPtr NativeFieldInfoPtr_CurrentClient;
 	private static readonly IntPtr NativeFieldInfoPtr_HostInherit;
@@ -36,7 +36,7 @@ public class NetworkClient : UnityEngine.MonoBehaviour
 	private static readonly IntPtr NativeFieldInfoPtr_allClients;
 	private static readonly IntPtr NativeFieldInfoPtr_LastDisconnectReason;
 	private static readonly IntPtr NativeFieldInfoPtr_LastCustomDisconnect;
-	private static readonly IntPtr NativeFieldInfoPtr_DisconnectHandlers;
+	protected static readonly IntPtr NativeFieldInfoPtr_DisconnectHandlers;
 	private static readonly IntPtr NativeFieldInfoPtr_IsGameOverPending;
 	private static readonly IntPtr NativeFieldInfoPtr_GameState;
 	private static readonly IntPtr NativeFieldInfoPtr_SceneLoadTime;
@@ -131,6 +131,14 @@ public class NetworkClient : UnityEngine.MonoBehaviour
 	private static readonly IntPtr NativeMethodInfoPtr_InternalStep3_Private_Void_0;
 	private static readonly IntPtr NativeMethodInfoPtr_InternalStep4_Private_Void_0;
 	private static readonly IntPtr NativeMethodInfoPtr_InternalStep5_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HandleMessage_Private_Void_MessageWriter_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HandleBytes_Private_Void_ArrayOf_Byte_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnDisconnected_Private_Void_Object_DisconnectedEventArgs_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HostGame_Public_Void_NativeObjectWrapper_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnSessionReset_Protected_Void_1;
+	private static readonly IntPtr NativeMethodInfoPtr_OnSessionCleanup_Protected_Void_1;
+	private static readonly IntPtr NativeMethodInfoPtr_OnDataReceived_Private_Void_DataReceivedEventArgs_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnHandlerEvent_Private_Void_Object_0;
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 307775, XrefRangeEnd = 307794, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -444,6 +452,14 @@ public class NetworkClient : UnityEngine.MonoBehaviour
 		NetworkClient.NativeMethodInfoPtr_InternalStep3_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkClient>.NativeClassPtr, false, "MJKKECFCCON", "System.Void", new string[0]);
 		NetworkClient.NativeMethodInfoPtr_InternalStep4_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkClient>.NativeClassPtr, false, "GCLEDNOMEMF", "System.Void", new string[0]);
 		NetworkClient.NativeMethodInfoPtr_InternalStep5_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkClient>.NativeClassPtr, false, "KDMJIFJLNOI", "System.Void", new string[0]);
+		NetworkClient.NativeMethodInfoPtr_HandleMessage_Private_Void_MessageWriter_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkClient>.NativeClassPtr, false, "HandleMessage", "System.Void", new string[1] { "Hazel.MessageWriter" });
+		NetworkClient.NativeMethodInfoPtr_HandleBytes_Private_Void_ArrayOf_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkClient>.NativeClassPtr, false, "HandleBytes", "System.Void", new string[1] { "Il2CppStructArray`1<System.Byte>" });
+		NetworkClient.NativeMethodInfoPtr_OnDisconnected_Private_Void_Object_DisconnectedEventArgs_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkClient>.NativeClassPtr, false, "OnDisconnected", "System.Void", new string[2] { "System.Object", "Hazel.Udp.DisconnectedEventArgs" });
+		NetworkClient.NativeMethodInfoPtr_HostGame_Public_Void_NativeObjectWrapper_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkClient>.NativeClassPtr, false, "HostGame", "System.Void", new string[1] { "EKABJOOFLML" });
+		NetworkClient.NativeMethodInfoPtr_OnSessionReset_Protected_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkClient>.NativeClassPtr, false, "OnSessionReset", "System.Void", new string[0]);
+		NetworkClient.NativeMethodInfoPtr_OnSessionCleanup_Protected_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkClient>.NativeClassPtr, false, "OnSessionCleanup", "System.Void", new string[0]);
+		NetworkClient.NativeMethodInfoPtr_OnDataReceived_Private_Void_DataReceivedEventArgs_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkClient>.NativeClassPtr, false, "OnDataReceived", "System.Void", new string[1] { "Hazel.Udp.DataReceivedEventArgs" });
+		NetworkClient.NativeMethodInfoPtr_OnHandlerEvent_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkClient>.NativeClassPtr, false, "OnHandlerEvent", "System.Void", new string[1] { "System.Object" });
 	}
 
 	public NetworkClient(IntPtr pointer)
