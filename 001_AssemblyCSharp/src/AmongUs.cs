@@ -5,6 +5,14 @@ using UnityEngine.Events;
 
 public partial class DragHandler : ClickInputHandler
 {
+	private static readonly IntPtr NativeFieldInfoPtr_Title;
+	private static readonly IntPtr NativeFieldInfoPtr_Bar;
+	private static readonly IntPtr NativeFieldInfoPtr_Dot;
+	private static readonly IntPtr NativeFieldInfoPtr_Range;
+	private static readonly IntPtr NativeFieldInfoPtr_Vertical;
+	private static readonly IntPtr NativeFieldInfoPtr_Value;
+	private static readonly IntPtr NativeFieldInfoPtr_OnValueChange;
+
 	public DragHandler(IntPtr A_0) : base(A_0)
 	{
 	}
@@ -105,5 +113,18 @@ public partial class DragHandler : ClickInputHandler
 		{
 			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DragHandler.NativeFieldInfoPtr_OnValueChange)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
+	}
+
+	static DragHandler()
+	{
+		Il2CppClassPointerStore<DragHandler>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "DragHandler");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DragHandler>.NativeClassPtr);
+		DragHandler.NativeFieldInfoPtr_Title = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DragHandler>.NativeClassPtr, "Title");
+		DragHandler.NativeFieldInfoPtr_Bar = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DragHandler>.NativeClassPtr, "Bar");
+		DragHandler.NativeFieldInfoPtr_Dot = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DragHandler>.NativeClassPtr, "Dot");
+		DragHandler.NativeFieldInfoPtr_Range = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DragHandler>.NativeClassPtr, "Range");
+		DragHandler.NativeFieldInfoPtr_Vertical = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DragHandler>.NativeClassPtr, "Vertical");
+		DragHandler.NativeFieldInfoPtr_Value = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DragHandler>.NativeClassPtr, "Value");
+		DragHandler.NativeFieldInfoPtr_OnValueChange = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DragHandler>.NativeClassPtr, "OnValueChange");
 	}
 }

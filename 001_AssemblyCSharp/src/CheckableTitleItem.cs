@@ -8,6 +8,81 @@ using UnityEngine.UI;
 
 public partial class CheckableTitleItem : NativeObjectBase
 {
+    private static readonly IntPtr NativeFieldInfoPtr_TitleText;
+    private static readonly IntPtr NativeFieldInfoPtr_CheckMark;
+    private static readonly IntPtr NativeFieldInfoPtr_NHLMDAOEOAE;
+    private static readonly IntPtr NativeMethodInfoPtr_MGAGDGPFIBJ_Public_Void_1;
+    private static readonly IntPtr NativeMethodInfoPtr_BHPDJBKGLKD_Public_Void_1;
+    private static readonly IntPtr NativeMethodInfoPtr_LBAKJNMPBLA_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_EHINEOMGEAH_Public_Void_1;
+    private static readonly IntPtr NativeMethodInfoPtr_PEKKFIHICCB_Public_Virtual_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_EAABCPLPPMM_Public_Virtual_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_BLJLEIBGPGA_Public_Virtual_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_PGLHMFONGCP_Public_Void_1;
+    private static readonly IntPtr NativeMethodInfoPtr_KMHEBFKMBGD_Public_Void_1;
+    private static readonly IntPtr NativeMethodInfoPtr_PIIJDAIDOIH_Public_Void_1;
+    private static readonly IntPtr NativeMethodInfoPtr_GDBADIIOKJD_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_PCCPHHLGCLK_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_PHAHHPLIEAM_Public_Void_1;
+    private static readonly IntPtr NativeMethodInfoPtr_MMILPPGPKOI_Public_Void_1;
+    private static readonly IntPtr NativeMethodInfoPtr_MNMDBFIGIBO_Public_Virtual_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_LDMDKADECLB_Public_Void_1;
+    private static readonly IntPtr NativeMethodInfoPtr_EPNGDFKNJPF_Public_Void_1;
+    private static readonly IntPtr NativeMethodInfoPtr_AFEMDGNJNCP_Public_Void_1;
+    private static readonly IntPtr NativeMethodInfoPtr_JPLMDDAFMJA_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_CFMCFCGKJIF_Public_Virtual_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_LAEGFKAJOML_Public_Void_1;
+    private static readonly IntPtr NativeMethodInfoPtr_ANBJAIKJJAL_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_IKAFOGLOIIO_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_EPHHCGNNNEO_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ENPADNKHHOG_Public_Void_1;
+    private static readonly IntPtr NativeMethodInfoPtr_MNEDDKCENOC_Public_Void_1;
+    private static readonly IntPtr NativeMethodInfoPtr_GetBool_Public_Virtual_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_PEOAGOJBNBB_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_CFGFOEDAJCI_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HPDDOJDENIP_Public_Void_1;
+    private static readonly IntPtr NativeMethodInfoPtr_JEAAHNJMAKF_Public_Void_1;
+
+    static CheckableTitleItem()
+    {
+        Il2CppClassPointerStore<CheckableTitleItem>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "CheckableTitleItem");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CheckableTitleItem>.NativeClassPtr);
+        NativeFieldInfoPtr_TitleText = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CheckableTitleItem>.NativeClassPtr, "TitleText");
+        NativeFieldInfoPtr_CheckMark = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CheckableTitleItem>.NativeClassPtr, "CheckMark");
+        NativeFieldInfoPtr_NHLMDAOEOAE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CheckableTitleItem>.NativeClassPtr, "NHLMDAOEOAE");
+        NativeMethodInfoPtr_MGAGDGPFIBJ_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CheckableTitleItem>.NativeClassPtr, false, "MGAGDGPFIBJ", "System.Void");
+        NativeMethodInfoPtr_BHPDJBKGLKD_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CheckableTitleItem>.NativeClassPtr, false, "BHPDJBKGLKD", "System.Void");
+        NativeMethodInfoPtr_LBAKJNMPBLA_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CheckableTitleItem>.NativeClassPtr, false, "LBAKJNMPBLA", "System.Void");
+        NativeMethodInfoPtr_EHINEOMGEAH_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CheckableTitleItem>.NativeClassPtr, false, "EHINEOMGEAH", "System.Void");
+        NativeMethodInfoPtr_PEKKFIHICCB_Public_Virtual_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CheckableTitleItem>.NativeClassPtr, false, "PEKKFIHICCB", "System.Boolean");
+        NativeMethodInfoPtr_EAABCPLPPMM_Public_Virtual_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CheckableTitleItem>.NativeClassPtr, false, "EAABCPLPPMM", "System.Boolean");
+        NativeMethodInfoPtr_BLJLEIBGPGA_Public_Virtual_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CheckableTitleItem>.NativeClassPtr, false, "BLJLEIBGPGA", "System.Boolean");
+        NativeMethodInfoPtr_PGLHMFONGCP_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CheckableTitleItem>.NativeClassPtr, false, "PGLHMFONGCP", "System.Void");
+        NativeMethodInfoPtr_KMHEBFKMBGD_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CheckableTitleItem>.NativeClassPtr, false, "KMHEBFKMBGD", "System.Void");
+        NativeMethodInfoPtr_PIIJDAIDOIH_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CheckableTitleItem>.NativeClassPtr, false, "PIIJDAIDOIH", "System.Void");
+        NativeMethodInfoPtr_GDBADIIOKJD_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CheckableTitleItem>.NativeClassPtr, false, "GDBADIIOKJD", "System.Void");
+        NativeMethodInfoPtr_PCCPHHLGCLK_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CheckableTitleItem>.NativeClassPtr, false, "PCCPHHLGCLK", "System.Void");
+        NativeMethodInfoPtr_PHAHHPLIEAM_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CheckableTitleItem>.NativeClassPtr, false, "PHAHHPLIEAM", "System.Void");
+        NativeMethodInfoPtr_MMILPPGPKOI_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CheckableTitleItem>.NativeClassPtr, false, "MMILPPGPKOI", "System.Void");
+        NativeMethodInfoPtr_MNMDBFIGIBO_Public_Virtual_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CheckableTitleItem>.NativeClassPtr, false, "MNMDBFIGIBO", "System.Boolean");
+        NativeMethodInfoPtr_LDMDKADECLB_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CheckableTitleItem>.NativeClassPtr, false, "LDMDKADECLB", "System.Void");
+        NativeMethodInfoPtr_EPNGDFKNJPF_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CheckableTitleItem>.NativeClassPtr, false, "EPNGDFKNJPF", "System.Void");
+        NativeMethodInfoPtr_AFEMDGNJNCP_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CheckableTitleItem>.NativeClassPtr, false, "AFEMDGNJNCP", "System.Void");
+        NativeMethodInfoPtr_JPLMDDAFMJA_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CheckableTitleItem>.NativeClassPtr, false, "JPLMDDAFMJA", "System.Void");
+        NativeMethodInfoPtr_CFMCFCGKJIF_Public_Virtual_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CheckableTitleItem>.NativeClassPtr, false, "CFMCFCGKJIF", "System.Boolean");
+        NativeMethodInfoPtr_LAEGFKAJOML_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CheckableTitleItem>.NativeClassPtr, false, "LAEGFKAJOML", "System.Void");
+        NativeMethodInfoPtr_ANBJAIKJJAL_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CheckableTitleItem>.NativeClassPtr, false, "ANBJAIKJJAL", "System.Void");
+        NativeMethodInfoPtr_IKAFOGLOIIO_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CheckableTitleItem>.NativeClassPtr, false, "IKAFOGLOIIO", "System.Void");
+        NativeMethodInfoPtr_EPHHCGNNNEO_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CheckableTitleItem>.NativeClassPtr, false, "EPHHCGNNNEO", "System.Void");
+        NativeMethodInfoPtr_ENPADNKHHOG_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CheckableTitleItem>.NativeClassPtr, false, "ENPADNKHHOG", "System.Void");
+        NativeMethodInfoPtr_MNEDDKCENOC_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CheckableTitleItem>.NativeClassPtr, false, "MNEDDKCENOC", "System.Void");
+        NativeMethodInfoPtr_GetBool_Public_Virtual_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CheckableTitleItem>.NativeClassPtr, false, "GetBool", "System.Boolean");
+        NativeMethodInfoPtr_PEOAGOJBNBB_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CheckableTitleItem>.NativeClassPtr, false, "PEOAGOJBNBB", "System.Void");
+        NativeMethodInfoPtr_CFGFOEDAJCI_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CheckableTitleItem>.NativeClassPtr, false, "CFGFOEDAJCI", "System.Void");
+        NativeMethodInfoPtr_HPDDOJDENIP_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CheckableTitleItem>.NativeClassPtr, false, "HPDDOJDENIP", "System.Void");
+        NativeMethodInfoPtr_JEAAHNJMAKF_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CheckableTitleItem>.NativeClassPtr, false, "JEAAHNJMAKF", "System.Void");
+    }
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 293599, XrefRangeEnd = 293605, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void RunNativeAction1()

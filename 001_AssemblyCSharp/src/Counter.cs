@@ -5,6 +5,23 @@ using UnhollowerRuntimeLib;
 
 public partial class Counter : NativeObjectBase
 {
+	private static readonly IntPtr NativeFieldInfoPtr_TitleText;
+	private static readonly IntPtr NativeFieldInfoPtr_ValueText;
+	private static readonly IntPtr NativeFieldInfoPtr_Values;
+	private static readonly IntPtr NativeFieldInfoPtr_CELMIEDPIHJ;
+	private static readonly IntPtr NativeFieldInfoPtr_NHLMDAOEOAE;
+
+	static Counter()
+	{
+		Il2CppClassPointerStore<Counter>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Counter");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Counter>.NativeClassPtr);
+		NativeFieldInfoPtr_TitleText = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Counter>.NativeClassPtr, "TitleText");
+		NativeFieldInfoPtr_ValueText = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Counter>.NativeClassPtr, "ValueText");
+		NativeFieldInfoPtr_Values = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Counter>.NativeClassPtr, "Values");
+		NativeFieldInfoPtr_CELMIEDPIHJ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Counter>.NativeClassPtr, "CELMIEDPIHJ");
+		NativeFieldInfoPtr_NHLMDAOEOAE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Counter>.NativeClassPtr, "NHLMDAOEOAE");
+	}
+
 	public Counter(IntPtr ptr) : base(ptr)
 	{
 	}

@@ -5,6 +5,15 @@ using UnityEngine;
 
 public partial class DisplaySettings : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_NMGOOPPEHMA;
+	private static readonly IntPtr NativeFieldInfoPtr_KEGPDFOKEFA;
+	private static readonly IntPtr NativeFieldInfoPtr_CGEFGIGFHCD;
+	private static readonly IntPtr NativeFieldInfoPtr_KBFHAKBCAAK;
+	private static readonly IntPtr NativeFieldInfoPtr_slider;
+	private static readonly IntPtr NativeFieldInfoPtr_Fullscreen;
+	private static readonly IntPtr NativeFieldInfoPtr_VSync;
+	private static readonly IntPtr NativeFieldInfoPtr_Display;
+
 	public unsafe int ResolutionIndex
 	{
 		get
@@ -108,6 +117,20 @@ public partial class DisplaySettings : MonoBehaviour
 
 	[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 	public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<DisplaySettings>.NativeClassPtr));
+
+	static DisplaySettings()
+	{
+		Il2CppClassPointerStore<DisplaySettings>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "DisplaySettings");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DisplaySettings>.NativeClassPtr);
+		NativeFieldInfoPtr_NMGOOPPEHMA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DisplaySettings>.NativeClassPtr, "NMGOOPPEHMA");
+		NativeFieldInfoPtr_KEGPDFOKEFA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DisplaySettings>.NativeClassPtr, "KEGPDFOKEFA");
+		NativeFieldInfoPtr_CGEFGIGFHCD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DisplaySettings>.NativeClassPtr, "CGEFGIGFHCD");
+		NativeFieldInfoPtr_KBFHAKBCAAK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DisplaySettings>.NativeClassPtr, "KBFHAKBCAAK");
+		NativeFieldInfoPtr_slider = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DisplaySettings>.NativeClassPtr, "slider");
+		NativeFieldInfoPtr_Fullscreen = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DisplaySettings>.NativeClassPtr, "Fullscreen");
+		NativeFieldInfoPtr_VSync = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DisplaySettings>.NativeClassPtr, "VSync");
+		NativeFieldInfoPtr_Display = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DisplaySettings>.NativeClassPtr, "Display");
+	}
 
 	public DisplaySettings(IntPtr ptr)
 		: base(ptr)

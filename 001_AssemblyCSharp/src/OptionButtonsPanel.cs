@@ -297,7 +297,7 @@ public class OptionButtonsPanel : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		void** ptr = (void**)stackalloc byte[checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
+		void** ptr = stackalloc void*[(int)checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
 		*(IntPtr*)(ptr + unchecked((UIntPtr)0) * (UIntPtr)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(message);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(OptionButtonsPanel.NativeMethodInfoPtr_SetCurrentTarget_Private_Void_NetMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -353,7 +353,7 @@ public class OptionButtonsPanel : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		void** ptr = (void**)stackalloc byte[checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
+		void** ptr = stackalloc void*[(int)checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
 		*(IntPtr*)(ptr + unchecked((UIntPtr)0) * (UIntPtr)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(message);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(OptionButtonsPanel.NativeMethodInfoPtr_SetSelectedTarget_Private_Void_NetMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -376,7 +376,7 @@ public class OptionButtonsPanel : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		void** ptr = (void**)stackalloc byte[checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
+		void** ptr = stackalloc void*[(int)checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
 		*(IntPtr*)(ptr + unchecked((UIntPtr)0) * (UIntPtr)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(message);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(OptionButtonsPanel.NativeMethodInfoPtr_HandleTargetPicked_Private_Void_NetMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -410,7 +410,7 @@ public class OptionButtonsPanel : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		void** ptr = (void**)stackalloc byte[checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
+		void** ptr = stackalloc void*[(int)checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
 		*(IntPtr*)(ptr + unchecked((UIntPtr)0) * (UIntPtr)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(OptionButtonsPanel.NativeMethodInfoPtr_SetLanguageButton_Private_Void_NetMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -422,7 +422,7 @@ public class OptionButtonsPanel : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		void** ptr = (void**)stackalloc byte[checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
+		void** ptr = stackalloc void*[(int)checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
 		*(IntPtr*)(ptr + unchecked((UIntPtr)0) * (UIntPtr)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(message);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(OptionButtonsPanel.NativeMethodInfoPtr_SetCrewArea_Private_Void_NetMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -434,7 +434,7 @@ public class OptionButtonsPanel : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		void** ptr = (void**)stackalloc byte[checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
+		void** ptr = stackalloc void*[(int)checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
 		*(IntPtr*)(ptr + unchecked((UIntPtr)0) * (UIntPtr)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(message);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(OptionButtonsPanel.NativeMethodInfoPtr_SetMapButtons_Private_Void_NetMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -468,7 +468,7 @@ public class OptionButtonsPanel : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		void** ptr = (void**)stackalloc byte[checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
+		void** ptr = stackalloc void*[(int)checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
 		*(IntPtr*)(ptr + unchecked((UIntPtr)0) * (UIntPtr)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(OptionButtonsPanel.NativeMethodInfoPtr_SetTargetOptions_Private_Void_NetMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -502,7 +502,7 @@ public class OptionButtonsPanel : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		void** ptr = (void**)stackalloc byte[checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
+		void** ptr = stackalloc void*[(int)checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
 		*(IntPtr*)(ptr + unchecked((UIntPtr)0) * (UIntPtr)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(message);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(OptionButtonsPanel.NativeMethodInfoPtr_SetImpostorOptions_Private_Void_NetMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -514,7 +514,7 @@ public class OptionButtonsPanel : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		void** ptr = (void**)stackalloc byte[checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
+		void** ptr = stackalloc void*[(int)checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
 		*(IntPtr*)(ptr + unchecked((UIntPtr)0) * (UIntPtr)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(OptionButtonsPanel.NativeMethodInfoPtr_SetMaxPlayerOptions_Private_Void_NetMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -557,7 +557,7 @@ public class OptionButtonsPanel : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		void** ptr = (void**)stackalloc byte[checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
+		void** ptr = stackalloc void*[(int)checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
 		*(IntPtr*)(ptr + unchecked((UIntPtr)0) * (UIntPtr)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(OptionButtonsPanel.NativeMethodInfoPtr_SetModeOption_Private_Void_NetMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -591,7 +591,7 @@ public class OptionButtonsPanel : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		void** ptr = (void**)stackalloc byte[checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
+		void** ptr = stackalloc void*[(int)checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
 		*(IntPtr*)(ptr + unchecked((UIntPtr)0) * (UIntPtr)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(message);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(OptionButtonsPanel.NativeMethodInfoPtr_SetMaxPlayersCount_Private_Void_NetMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -614,7 +614,7 @@ public class OptionButtonsPanel : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		void** ptr = (void**)stackalloc byte[checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
+		void** ptr = stackalloc void*[(int)checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
 		*(IntPtr*)(ptr + unchecked((UIntPtr)0) * (UIntPtr)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(OptionButtonsPanel.NativeMethodInfoPtr_SetTargetOptionsPanel_Private_Void_NetMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -626,7 +626,7 @@ public class OptionButtonsPanel : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		void** ptr = (void**)stackalloc byte[checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
+		void** ptr = stackalloc void*[(int)checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
 		*(IntPtr*)(ptr + unchecked((UIntPtr)0) * (UIntPtr)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(message);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(OptionButtonsPanel.NativeMethodInfoPtr_SetMapPanel_Private_Void_NetMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -638,7 +638,7 @@ public class OptionButtonsPanel : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		void** ptr = (void**)stackalloc byte[checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
+		void** ptr = stackalloc void*[(int)checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
 		*(IntPtr*)(ptr + unchecked((UIntPtr)0) * (UIntPtr)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(message);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(OptionButtonsPanel.NativeMethodInfoPtr_SetLanguageFilterPanel_Private_Void_NetMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -661,7 +661,7 @@ public class OptionButtonsPanel : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		void** ptr = (void**)stackalloc byte[checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
+		void** ptr = stackalloc void*[(int)checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
 		*(IntPtr*)(ptr + unchecked((UIntPtr)0) * (UIntPtr)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(message);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(OptionButtonsPanel.NativeMethodInfoPtr_SetCrewAreaPanel_Private_Void_NetMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -695,7 +695,7 @@ public class OptionButtonsPanel : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		void** ptr = (void**)stackalloc byte[checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
+		void** ptr = stackalloc void*[(int)checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
 		*(IntPtr*)(ptr + unchecked((UIntPtr)0) * (UIntPtr)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(message);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(OptionButtonsPanel.NativeMethodInfoPtr_SetMapButtonsPanel_Private_Void_NetMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -707,7 +707,7 @@ public class OptionButtonsPanel : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		void** ptr = (void**)stackalloc byte[checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
+		void** ptr = stackalloc void*[(int)checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
 		*(IntPtr*)(ptr + unchecked((UIntPtr)0) * (UIntPtr)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(message);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(OptionButtonsPanel.NativeMethodInfoPtr_SetImpostorPanel_Private_Void_NetMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -719,7 +719,7 @@ public class OptionButtonsPanel : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		void** ptr = (void**)stackalloc byte[checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
+		void** ptr = stackalloc void*[(int)checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
 		*(IntPtr*)(ptr + unchecked((UIntPtr)0) * (UIntPtr)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(message);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(OptionButtonsPanel.NativeMethodInfoPtr_SetLanguagePanel_Private_Void_NetMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -731,7 +731,7 @@ public class OptionButtonsPanel : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		void** ptr = (void**)stackalloc byte[checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
+		void** ptr = stackalloc void*[(int)checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
 		*(IntPtr*)(ptr + unchecked((UIntPtr)0) * (UIntPtr)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(OptionButtonsPanel.NativeMethodInfoPtr_SetCrewPanel_Private_Void_NetMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -754,7 +754,7 @@ public class OptionButtonsPanel : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		void** ptr = (void**)stackalloc byte[checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
+		void** ptr = stackalloc void*[(int)checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
 		*(IntPtr*)(ptr + unchecked((UIntPtr)0) * (UIntPtr)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(OptionButtonsPanel.NativeMethodInfoPtr_SetCrewTarget_Private_Void_NetMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -766,7 +766,7 @@ public class OptionButtonsPanel : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		void** ptr = (void**)stackalloc byte[checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
+		void** ptr = stackalloc void*[(int)checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
 		*(IntPtr*)(ptr + unchecked((UIntPtr)0) * (UIntPtr)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(message);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(OptionButtonsPanel.NativeMethodInfoPtr_SetTargetButton_Private_Void_NetMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -778,7 +778,7 @@ public class OptionButtonsPanel : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		void** ptr = (void**)stackalloc byte[checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
+		void** ptr = stackalloc void*[(int)checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
 		*(IntPtr*)(ptr + unchecked((UIntPtr)0) * (UIntPtr)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(OptionButtonsPanel.NativeMethodInfoPtr_SetMapTarget_Private_Void_NetMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -790,7 +790,7 @@ public class OptionButtonsPanel : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		void** ptr = (void**)stackalloc byte[checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
+		void** ptr = stackalloc void*[(int)checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
 		*(IntPtr*)(ptr + unchecked((UIntPtr)0) * (UIntPtr)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(OptionButtonsPanel.NativeMethodInfoPtr_SetImpostorTarget_Private_Void_NetMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -802,7 +802,7 @@ public class OptionButtonsPanel : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		void** ptr = (void**)stackalloc byte[checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
+		void** ptr = stackalloc void*[(int)checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
 		*(IntPtr*)(ptr + unchecked((UIntPtr)0) * (UIntPtr)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(OptionButtonsPanel.NativeMethodInfoPtr_SetLanguageTarget_Private_Void_NetMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -814,7 +814,7 @@ public class OptionButtonsPanel : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		void** ptr = (void**)stackalloc byte[checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
+		void** ptr = stackalloc void*[(int)checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
 		*(IntPtr*)(ptr + unchecked((UIntPtr)0) * (UIntPtr)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(message);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(OptionButtonsPanel.NativeMethodInfoPtr_SetModeTarget_Private_Void_NetMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -870,7 +870,7 @@ public class OptionButtonsPanel : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		void** ptr = (void**)stackalloc byte[checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
+		void** ptr = stackalloc void*[(int)checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
 		*(IntPtr*)(ptr + unchecked((UIntPtr)0) * (UIntPtr)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(message);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(OptionButtonsPanel.NativeMethodInfoPtr_SetCrewButtons_Private_Void_NetMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -882,7 +882,7 @@ public class OptionButtonsPanel : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		void** ptr = (void**)stackalloc byte[checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
+		void** ptr = stackalloc void*[(int)checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
 		*(IntPtr*)(ptr + unchecked((UIntPtr)0) * (UIntPtr)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(message);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(OptionButtonsPanel.NativeMethodInfoPtr_SetImpostorButtonsPanel_Private_Void_NetMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -7,6 +7,16 @@ using Il2CppSystem.Threading.Tasks;
 using static UnhollowerBaseLib.IL2CPP;
 
 public partial class PageController : UnityEngine.MonoBehaviour {
+    private static readonly System.IntPtr NativeFieldInfoPtr_BBDEHJFBMBI;
+    private static readonly System.IntPtr NativeFieldInfoPtr_ResetButton;
+    private static readonly System.IntPtr NativeFieldInfoPtr_KJFHAPEDEBH;
+    static PageController() {
+        UnhollowerBaseLib.Il2CppClassPointerStore<PageController>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PageController");
+        UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<PageController>.NativeClassPtr);
+        NativeFieldInfoPtr_BBDEHJFBMBI = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PageController>.NativeClassPtr, "BBDEHJFBMBI");
+        NativeFieldInfoPtr_ResetButton = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PageController>.NativeClassPtr, "ResetButton");
+        NativeFieldInfoPtr_KJFHAPEDEBH = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PageController>.NativeClassPtr, "KJFHAPEDEBH");
+    }
     public PageController(System.IntPtr a) : base(a) {}
     [System.Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
     public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<PageController>.NativeClassPtr));

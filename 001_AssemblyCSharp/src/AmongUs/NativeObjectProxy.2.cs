@@ -8,6 +8,27 @@ using UnhollowerBaseLib.Attributes;
 
 public partial class NativeObjectProxy : NativeObjectBase
 {
+  private static readonly IntPtr NativeFieldInfoPtr_TitleText;
+  private static readonly IntPtr NativeFieldInfoPtr_ValueText;
+  private static readonly IntPtr NativeFieldInfoPtr_Values;
+  private static readonly IntPtr NativeFieldInfoPtr_Value;
+  private static readonly IntPtr NativeFieldInfoPtr_NHLMDAOEOAE;
+  private static readonly IntPtr NativeMethodInfoPtr_JKDLEBGFPIN_Public_Void_1;
+  private static readonly IntPtr NativeMethodInfoPtr_FKGIPCGOFBA_Public_Virtual_Int32_0;
+
+  static NativeObjectProxy()
+  {
+    Il2CppClassPointerStore<NativeObjectProxy>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "NativeObjectProxy");
+    IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NativeObjectProxy>.NativeClassPtr);
+    NativeObjectProxy.NativeFieldInfoPtr_TitleText = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeObjectProxy>.NativeClassPtr, "TitleText");
+    NativeObjectProxy.NativeFieldInfoPtr_ValueText = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeObjectProxy>.NativeClassPtr, "ValueText");
+    NativeObjectProxy.NativeFieldInfoPtr_Values = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeObjectProxy>.NativeClassPtr, "Values");
+    NativeObjectProxy.NativeFieldInfoPtr_Value = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeObjectProxy>.NativeClassPtr, "Value");
+    NativeObjectProxy.NativeFieldInfoPtr_NHLMDAOEOAE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeObjectProxy>.NativeClassPtr, "NHLMDAOEOAE");
+    NativeObjectProxy.NativeMethodInfoPtr_JKDLEBGFPIN_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectProxy>.NativeClassPtr, false, "JKDLEBGFPIN", "System.Void");
+    NativeObjectProxy.NativeMethodInfoPtr_FKGIPCGOFBA_Public_Virtual_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectProxy>.NativeClassPtr, false, "FKGIPCGOFBA", "System.Int32");
+  }
+
   public NativeObjectProxy(IntPtr a)
     : base(a)
   {
