@@ -5,8 +5,31 @@ using UnhollowerBaseLib.Runtime;
 
 public partial class ConsoleWaypointController : SpawnerBehaviour
 {
+	static ConsoleWaypointController()
+	{
+		Il2CppClassPointerStore<ConsoleWaypointController>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConsoleWaypointController");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConsoleWaypointController>.NativeClassPtr);
+	}
+
+	public ConsoleWaypointController(IntPtr pointer) : base(pointer)
+	{
+	}
+
 	public sealed partial class ConsoleScanIterator : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___state;
+		private static readonly IntPtr NativeFieldInfoPtr___current;
+		private static readonly IntPtr NativeFieldInfoPtr___this;
+		private static readonly IntPtr NativeFieldInfoPtr_idx;
+		private static readonly IntPtr NativeFieldInfoPtr_consoleid;
+		private static readonly IntPtr NativeFieldInfoPtr_myPlayer_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1;
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_1;
+
 		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 		public new static Il2CppSystem.Type Il2CppType
 		{

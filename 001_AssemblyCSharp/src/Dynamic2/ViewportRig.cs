@@ -9,6 +9,42 @@ using UnityEngine;
 
 public partial class ViewportRig : ScreenTransition
 {
+	private static readonly IntPtr NativeFieldInfoPtr_CameraPrefab;
+
+	private static readonly IntPtr NativeFieldInfoPtr_Viewables;
+
+	private static readonly IntPtr NativeFieldInfoPtr_ViewPorts;
+
+	private static readonly IntPtr NativeFieldInfoPtr_SabText;
+
+	private static readonly IntPtr NativeFieldInfoPtr_HJJKPIDDNEK;
+
+	private static readonly IntPtr NativeFieldInfoPtr_JDBIIIOFHKB;
+
+	private static readonly IntPtr NativeFieldInfoPtr_FillQuad;
+
+	private static readonly IntPtr NativeFieldInfoPtr_DefaultMaterial;
+
+	private static readonly IntPtr NativeFieldInfoPtr_StaticMaterial;
+
+	private static readonly IntPtr NativeFieldInfoPtr_GGDFENHOAAN;
+
+	static ViewportRig()
+	{
+		Il2CppClassPointerStore<ViewportRig>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ViewportRig");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ViewportRig>.NativeClassPtr);
+		ViewportRig.NativeFieldInfoPtr_CameraPrefab = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ViewportRig>.NativeClassPtr, "CameraPrefab");
+		ViewportRig.NativeFieldInfoPtr_Viewables = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ViewportRig>.NativeClassPtr, "Viewables");
+		ViewportRig.NativeFieldInfoPtr_ViewPorts = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ViewportRig>.NativeClassPtr, "ViewPorts");
+		ViewportRig.NativeFieldInfoPtr_SabText = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ViewportRig>.NativeClassPtr, "SabText");
+		ViewportRig.NativeFieldInfoPtr_HJJKPIDDNEK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ViewportRig>.NativeClassPtr, "HJJKPIDDNEK");
+		ViewportRig.NativeFieldInfoPtr_JDBIIIOFHKB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ViewportRig>.NativeClassPtr, "JDBIIIOFHKB");
+		ViewportRig.NativeFieldInfoPtr_FillQuad = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ViewportRig>.NativeClassPtr, "FillQuad");
+		ViewportRig.NativeFieldInfoPtr_DefaultMaterial = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ViewportRig>.NativeClassPtr, "DefaultMaterial");
+		ViewportRig.NativeFieldInfoPtr_StaticMaterial = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ViewportRig>.NativeClassPtr, "StaticMaterial");
+		ViewportRig.NativeFieldInfoPtr_GGDFENHOAAN = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ViewportRig>.NativeClassPtr, "GGDFENHOAAN");
+	}
+
 	public ViewportRig(IntPtr a) : base(a)
 	{
 	}
@@ -262,6 +298,17 @@ public partial class ViewportRig : ScreenTransition
 		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1;
 
 		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_1;
+
+		static TimerEnumerator()
+		{
+			Il2CppClassPointerStore<ViewportRig.TimerEnumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ViewportRig>.NativeClassPtr, "TimerEnumerator");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ViewportRig.TimerEnumerator>.NativeClassPtr);
+			ViewportRig.TimerEnumerator.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ViewportRig.TimerEnumerator>.NativeClassPtr, false, "Method", "System.Void");
+			ViewportRig.TimerEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ViewportRig.TimerEnumerator>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+			ViewportRig.TimerEnumerator.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ViewportRig.TimerEnumerator>.NativeClassPtr, false, "Method", "System.Object");
+			ViewportRig.TimerEnumerator.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ViewportRig.TimerEnumerator>.NativeClassPtr, false, "Method", "System.Void");
+			ViewportRig.TimerEnumerator.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ViewportRig.TimerEnumerator>.NativeClassPtr, false, "Method", "System.Object");
+		}
 
 		[CallerCount(10657)]
 		public unsafe void Method_Private_Virtual_Final_New_Void_0()

@@ -5,6 +5,29 @@ using UnityEngine;
 
 public partial class LightBlinker : ScreenTransition {
 
+	private static readonly nint NativeFieldInfoPtr_FBCFEJDKAJA;
+	private static readonly nint NativeFieldInfoPtr_Slider;
+	private static readonly nint NativeFieldInfoPtr_StatusText;
+	private static readonly nint NativeFieldInfoPtr_Lights;
+	private static readonly nint NativeFieldInfoPtr_LightOn;
+	private static readonly nint NativeFieldInfoPtr_LightOff;
+	private static readonly nint NativeFieldInfoPtr_SliderClick;
+	private static readonly nint NativeFieldInfoPtr_HPLELDOLOPA;
+
+	static LightBlinker() {
+		nint classPointer = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "LightBlinker");
+		Il2CppClassPointerStore<LightBlinker>.NativeClassPtr = classPointer;
+		IL2CPP.il2cpp_runtime_class_init(classPointer);
+		NativeFieldInfoPtr_FBCFEJDKAJA = IL2CPP.GetIl2CppField(classPointer, "FBCFEJDKAJA");
+		NativeFieldInfoPtr_Slider = IL2CPP.GetIl2CppField(classPointer, "Slider");
+		NativeFieldInfoPtr_StatusText = IL2CPP.GetIl2CppField(classPointer, "StatusText");
+		NativeFieldInfoPtr_Lights = IL2CPP.GetIl2CppField(classPointer, "Lights");
+		NativeFieldInfoPtr_LightOn = IL2CPP.GetIl2CppField(classPointer, "LightOn");
+		NativeFieldInfoPtr_LightOff = IL2CPP.GetIl2CppField(classPointer, "LightOff");
+		NativeFieldInfoPtr_SliderClick = IL2CPP.GetIl2CppField(classPointer, "SliderClick");
+		NativeFieldInfoPtr_HPLELDOLOPA = IL2CPP.GetIl2CppField(classPointer, "HPLELDOLOPA");
+	}
+
 	public LightBlinker(nint a) : base(a) {}
 
 	[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
@@ -187,6 +210,15 @@ public partial class LightBlinker : ScreenTransition {
 		private static readonly nint NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0;
 		private static readonly nint NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1;
 		private static readonly nint NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_1;
+
+		static BlinkRoutine() {
+			nint classPointer = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<LightBlinker>.NativeClassPtr, "BlinkRoutine");
+			Il2CppClassPointerStore<BlinkRoutine>.NativeClassPtr = classPointer;
+			IL2CPP.il2cpp_runtime_class_init(classPointer);
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(classPointer, false, "Method", "System.Void");
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(classPointer, false, "MoveNext", "System.Boolean");
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(classPointer, false, "Method", "System.Object");
+		}
 
 		[CallerCount(10657)]
 		public void Method_Private_Virtual_Final_New_Void_0() {
