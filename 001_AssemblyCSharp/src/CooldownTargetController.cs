@@ -4,6 +4,17 @@ using UnityEngine;
 
 public partial class CooldownTargetController : MonoBehaviour
 	{
+		static CooldownTargetController()
+		{
+			Il2CppClassPointerStore<CooldownTargetController>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "CooldownTargetController");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CooldownTargetController>.NativeClassPtr);
+			NativeFieldInfoPtr_CurrentTarget = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CooldownTargetController>.NativeClassPtr, "CurrentTarget");
+			NativeFieldInfoPtr_renderer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CooldownTargetController>.NativeClassPtr, "renderer");
+			NativeFieldInfoPtr_TimerText = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CooldownTargetController>.NativeClassPtr, "TimerText");
+			NativeFieldInfoPtr_isCoolingDown = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CooldownTargetController>.NativeClassPtr, "isCoolingDown");
+			NativeFieldInfoPtr_isActive = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CooldownTargetController>.NativeClassPtr, "isActive");
+			NativeFieldInfoPtr_FFHAJFJBHHN = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CooldownTargetController>.NativeClassPtr, "FFHAJFJBHHN");
+		}
 		public CooldownTargetController(IntPtr a) : base(a)
 		{
 		}
@@ -63,4 +74,10 @@ public partial class CooldownTargetController : MonoBehaviour
 			set { *(Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FFHAJFJBHHN)) = value; }
 		}
 		
+		private static readonly IntPtr NativeFieldInfoPtr_CurrentTarget;
+		private static readonly IntPtr NativeFieldInfoPtr_renderer;
+		private static readonly IntPtr NativeFieldInfoPtr_TimerText;
+		private static readonly IntPtr NativeFieldInfoPtr_isCoolingDown;
+		private static readonly IntPtr NativeFieldInfoPtr_isActive;
+		private static readonly IntPtr NativeFieldInfoPtr_FFHAJFJBHHN;
 	}

@@ -10,6 +10,24 @@ public partial class GameData : NetworkSyncObject
 	{
 	}
 
+	static GameData()
+	{
+		Il2CppClassPointerStore<GameData>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "EGLJNOMOGNP");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GameData>.NativeClassPtr);
+		NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameData>.NativeClassPtr, "Instance");
+		NativeFieldInfoPtr_AllPlayers = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameData>.NativeClassPtr, "AllPlayers");
+		NativeFieldInfoPtr_TotalTasks = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameData>.NativeClassPtr, "TotalTasks");
+		NativeFieldInfoPtr_CompletedTasks = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameData>.NativeClassPtr, "CompletedTasks");
+		NativeFieldInfoPtr_InvalidPlayerId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameData>.NativeClassPtr, "InvalidPlayerId");
+		NativeFieldInfoPtr_DisconnectedPlayerId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameData>.NativeClassPtr, "DisconnectedPlayerId");
+		NativeMethodInfoPtr_HLIKLEMLOND_Public_SByte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameData>.NativeClassPtr, false, "HLIKLEMLOND", "System.SByte");
+		NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameData>.NativeClassPtr, false, "Method", "System.Void");
+		NativeMethodInfoPtr_PIBNIEOFGJH_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameData>.NativeClassPtr, false, "PIBNIEOFGJH", "System.Void");
+		NativeMethodInfoPtr_DCJBCPPNBLJ_Public_Void_MessageReader_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameData>.NativeClassPtr, false, "DCJBCPPNBLJ", "System.Void", "Hazel.MessageReader");
+		NativeMethodInfoPtr_LBGMFBJPKGE_Public_Void_FFGALNAPKCD_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameData>.NativeClassPtr, false, "LBGMFBJPKGE", "System.Void", "FFGALNAPKCD");
+		NativeMethodInfoPtr_IPDCMJGBIHJ_Public_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameData>.NativeClassPtr, false, "IPDCMJGBIHJ", "System.Int32");
+	}
+
 	public partial class EntryItem : Il2CppSystem.Object
 	{
 		[CallerCount(0)]
@@ -198,6 +216,34 @@ public partial class GameData : NetworkSyncObject
 			IntPtr zero = IntPtr.Zero;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ENGLMAKBHPP_Public_Void_MessageReader_0, ptr, (void**)args, ref zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
+		}
+
+		public EntryItem(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
+		static EntryItem()
+		{
+			Il2CppClassPointerStore<EntryItem>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<GameData>.NativeClassPtr, "CAAACHLJJNE");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EntryItem>.NativeClassPtr);
+			NativeMethodInfoPtr_BAAIMMAOLNE_Public_Void_MessageReader_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EntryItem>.NativeClassPtr, false, "BAAIMMAOLNE", "System.Void", "Hazel.MessageReader");
+			NativeMethodInfoPtr_NPMKBBJMGFC_Public_Void_MessageWriter_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EntryItem>.NativeClassPtr, false, "NPMKBBJMGFC", "System.Void", "Hazel.MessageWriter");
+			NativeMethodInfoPtr_LLIFGEGKJGC_Public_Void_MessageWriter_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EntryItem>.NativeClassPtr, false, "LLIFGEGKJGC", "System.Void", "Hazel.MessageWriter");
+			NativeMethodInfoPtr_GJIOMFGAPKE_Public_Void_MessageReader_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EntryItem>.NativeClassPtr, false, "GJIOMFGAPKE", "System.Void", "Hazel.MessageReader");
+			NativeMethodInfoPtr_EPFLJOADFBC_Public_Void_MessageReader_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EntryItem>.NativeClassPtr, false, "EPFLJOADFBC", "System.Void", "Hazel.MessageReader");
+			NativeMethodInfoPtr_HJIAEHONPCI_Public_Void_MessageReader_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EntryItem>.NativeClassPtr, false, "HJIAEHONPCI", "System.Void", "Hazel.MessageReader");
+			NativeMethodInfoPtr_DOGMEJGOLOK_Public_Void_MessageWriter_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EntryItem>.NativeClassPtr, false, "DOGMEJGOLOK", "System.Void", "Hazel.MessageWriter");
+			NativeMethodInfoPtr_GLCCIIPHNFH_Public_Void_MessageReader_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EntryItem>.NativeClassPtr, false, "GLCCIIPHNFH", "System.Void", "Hazel.MessageReader");
+			NativeMethodInfoPtr_HCGELOBFCEB_Public_Void_MessageWriter_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EntryItem>.NativeClassPtr, false, "HCGELOBFCEB", "System.Void", "Hazel.MessageWriter");
+			NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EntryItem>.NativeClassPtr, false, "Method", "System.Void");
+			NativeMethodInfoPtr_IMHKKODPLNG_Public_Void_MessageReader_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EntryItem>.NativeClassPtr, false, "IMHKKODPLNG", "System.Void", "Hazel.MessageReader");
+			NativeMethodInfoPtr_KECFNDCJDNO_Public_Void_MessageReader_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EntryItem>.NativeClassPtr, false, "KECFNDCJDNO", "System.Void", "Hazel.MessageReader");
+			NativeMethodInfoPtr_MEEMCOCLKIB_Public_Void_MessageWriter_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EntryItem>.NativeClassPtr, false, "MEEMCOCLKIB", "System.Void", "Hazel.MessageWriter");
+			NativeMethodInfoPtr_LNFIHEDILFG_Public_Void_MessageWriter_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EntryItem>.NativeClassPtr, false, "LNFIHEDILFG", "System.Void", "Hazel.MessageWriter");
+			NativeMethodInfoPtr_PNPLGEAGDNP_Public_Void_MessageReader_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EntryItem>.NativeClassPtr, false, "PNPLGEAGDNP", "System.Void", "Hazel.MessageReader");
+			NativeMethodInfoPtr_GJCAADKHNNA_Public_Void_MessageWriter_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EntryItem>.NativeClassPtr, false, "GJCAADKHNNA", "System.Void", "Hazel.MessageWriter");
+			NativeMethodInfoPtr_ENGLMAKBHPP_Public_Void_MessageReader_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EntryItem>.NativeClassPtr, false, "ENGLMAKBHPP", "System.Void", "Hazel.MessageReader");
 		}
 
 		private static readonly IntPtr NativeFieldInfoPtr_DKHNENPOEOF;
@@ -393,4 +439,28 @@ public partial class GameData : NetworkSyncObject
 			return id;
 		}
 	}
+
+	private static readonly IntPtr NativeFieldInfoPtr_Instance;
+
+	private static readonly IntPtr NativeFieldInfoPtr_AllPlayers;
+
+	private static readonly IntPtr NativeFieldInfoPtr_TotalTasks;
+
+	private static readonly IntPtr NativeFieldInfoPtr_CompletedTasks;
+
+	private static readonly IntPtr NativeFieldInfoPtr_InvalidPlayerId;
+
+	private static readonly IntPtr NativeFieldInfoPtr_DisconnectedPlayerId;
+
+	private static readonly IntPtr NativeMethodInfoPtr_HLIKLEMLOND_Public_SByte_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_PIBNIEOFGJH_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_DCJBCPPNBLJ_Public_Void_MessageReader_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_LBGMFBJPKGE_Public_Void_FFGALNAPKCD_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_IPDCMJGBIHJ_Public_Int32_0;
 }

@@ -4,6 +4,13 @@ using UnhollowerBaseLib.Attributes;
 
 public partial class PlayerSpawner : Singleton<PlayerSpawner>
 {
+	static PlayerSpawner()
+	{
+		Il2CppClassPointerStore<PlayerSpawner>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PlayerSpawner");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlayerSpawner>.NativeClassPtr);
+		PlayerSpawner.NativeFieldInfoPtr_PlayerPrefab = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerSpawner>.NativeClassPtr, "PlayerPrefab");
+	}
+
 	[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 	public static Il2CppSystem.Type Il2CppType
 	{
@@ -185,4 +192,6 @@ public partial class PlayerSpawner : Singleton<PlayerSpawner>
 
 		private static readonly IntPtr NativeMethodInfoPtr_get_UntypedCurrent;
 	}
+
+	private static readonly IntPtr NativeFieldInfoPtr_PlayerPrefab;
 }

@@ -6,6 +6,39 @@ using UnityEngine;
 
 public partial class Collider2DComparers : NetworkSyncObject
 {
+    static Collider2DComparers()
+    {
+        Il2CppClassPointerStore<Collider2DComparers>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "FFGALNAPKCD");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Collider2DComparers>.NativeClassPtr);
+        Collider2DComparers.NativeMethodInfoPtr_DJDGDNLFOLL_Public_IEnumerator_DCJMABDDJCF_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Collider2DComparers>.NativeClassPtr, false, "DJDGDNLFOLL", "Il2CppSystem.Collections.IEnumerator", "DCJMABDDJCF");
+        Collider2DComparers.NativeMethodInfoPtr_LAFAHEINIFL_Private_IEnumerator_List_1_CAAACHLJJNE_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Collider2DComparers>.NativeClassPtr, false, "LAFAHEINIFL", "Il2CppSystem.Collections.IEnumerator", "System.Collections.Generic.List<CAAACHLJJNE>");
+        Collider2DComparers.NativeMethodInfoPtr_GMINMCCBMLN_Public_Static_Void_SkinData_SpriteRenderer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Collider2DComparers>.NativeClassPtr, false, "GMINMCCBMLN", "System.Void", "SkinData", "UnityEngine.SpriteRenderer");
+        Collider2DComparers.NativeMethodInfoPtr_OGOIANMJKOE_Public_Void_FFGALNAPKCD_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Collider2DComparers>.NativeClassPtr, false, "OGOIANMJKOE", "System.Void", "FFGALNAPKCD");
+        Collider2DComparers.NativeMethodInfoPtr_RemoveInfected_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Collider2DComparers>.NativeClassPtr, false, "RemoveInfected", "System.Void");
+        Collider2DComparers.NativeMethodInfoPtr_OKLDLAAHNII_Public_Void_DCJMABDDJCF_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Collider2DComparers>.NativeClassPtr, false, "OKLDLAAHNII", "System.Void", "DCJMABDDJCF");
+        Collider2DComparers.NativeMethodInfoPtr_SetName_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Collider2DComparers>.NativeClassPtr, false, "SetName", "System.Void", "System.String");
+        Collider2DComparers.NativeMethodInfoPtr_EABGDJAGKDL_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Collider2DComparers>.NativeClassPtr, false, "EABGDJAGKDL", "System.Void");
+        Collider2DComparers.NativeMethodInfoPtr_PINNDOFILDJ_Public_Boolean_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Collider2DComparers>.NativeClassPtr, false, "PINNDOFILDJ", "System.Boolean", "System.String");
+        Collider2DComparers.NativeMethodInfoPtr_POLIPJOOJEC_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Collider2DComparers>.NativeClassPtr, false, "POLIPJOOJEC", "System.Void", "System.String");
+        Collider2DComparers.NativeMethodInfoPtr_CoStartMeeting_Public_IEnumerator_DCJMABDDJCF_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Collider2DComparers>.NativeClassPtr, false, "CoStartMeeting", "Il2CppSystem.Collections.IEnumerator", "DCJMABDDJCF");
+        Collider2DComparers.NativeMethodInfoPtr_Revive_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Collider2DComparers>.NativeClassPtr, false, "Revive", "System.Void");
+        Collider2DComparers.NativeMethodInfoPtr_JPAAAADKEGH_Public_Void_Renderer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Collider2DComparers>.NativeClassPtr, false, "JPAAAADKEGH", "System.Void", "UnityEngine.Renderer");
+        Collider2DComparers.NativeMethodInfoPtr_NIBIJEKAEPN_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Collider2DComparers>.NativeClassPtr, false, "NIBIJEKAEPN", "System.Void");
+        Collider2DComparers.NativeMethodInfoPtr_FHHEGFFCAIK_Public_Void_Renderer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Collider2DComparers>.NativeClassPtr, false, "FHHEGFFCAIK", "System.Void", "UnityEngine.Renderer");
+        Collider2DComparers.NativeMethodInfoPtr_Awake_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Collider2DComparers>.NativeClassPtr, false, "Awake", "System.Void");
+        Collider2DComparers.NativeMethodInfoPtr_SetPlayerMaterialColors_Public_Void_Renderer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Collider2DComparers>.NativeClassPtr, false, "SetPlayerMaterialColors", "System.Void", "UnityEngine.Renderer");
+        Collider2DComparers.NativeMethodInfoPtr_JMFFFDJCKDE_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Collider2DComparers>.NativeClassPtr, false, "JMFFFDJCKDE", "System.Boolean");
+        Collider2DComparers.NativeMethodInfoPtr_Exiled_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Collider2DComparers>.NativeClassPtr, false, "Exiled", "System.Void");
+        Collider2DComparers.NativeMethodInfoPtr_get_Data_Public_get_DCJMABDDJCF_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Collider2DComparers>.NativeClassPtr, false, "get_Data", "DCJMABDDJCF");
+        Collider2DComparers.NativeMethodInfoPtr_LILBDMCOOFB_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Collider2DComparers>.NativeClassPtr, false, "LILBDMCOOFB", "System.Void");
+        Collider2DComparers.NativeMethodInfoPtr_OAFBLFBAOJJ_Private_FFGALNAPKCD_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Collider2DComparers>.NativeClassPtr, false, "OAFBLFBAOJJ", "FFGALNAPKCD");
+        Collider2DComparers.NativeMethodInfoPtr_KCCPOLAGNBE_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Collider2DComparers>.NativeClassPtr, false, "KCCPOLAGNBE", "System.Void");
+    }
+
+    public Collider2DComparers(IntPtr pointer) : base(pointer)
+    {
+    }
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 220699, XrefRangeEnd = 220702, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe Il2CppSystem.Collections.IEnumerator CoRunForPlayer(GameData.PlayerInfo player)
@@ -270,4 +303,50 @@ public partial class Collider2DComparers : NetworkSyncObject
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(Collider2DComparers.NativeMethodInfoPtr_KCCPOLAGNBE_Public_Void_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
+
+    private static readonly IntPtr NativeMethodInfoPtr_DJDGDNLFOLL_Public_IEnumerator_DCJMABDDJCF_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_LAFAHEINIFL_Private_IEnumerator_List_1_CAAACHLJJNE_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GMINMCCBMLN_Public_Static_Void_SkinData_SpriteRenderer_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OGOIANMJKOE_Public_Void_FFGALNAPKCD_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_RemoveInfected_Public_Void_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OKLDLAAHNII_Public_Void_DCJMABDDJCF_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetName_Public_Void_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_EABGDJAGKDL_Public_Void_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_PINNDOFILDJ_Public_Boolean_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_POLIPJOOJEC_Public_Void_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_CoStartMeeting_Public_IEnumerator_DCJMABDDJCF_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Revive_Public_Void_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_JPAAAADKEGH_Public_Void_Renderer_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_NIBIJEKAEPN_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_FHHEGFFCAIK_Public_Void_Renderer_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetPlayerMaterialColors_Public_Void_Renderer_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_JMFFFDJCKDE_Public_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Exiled_Public_Void_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_Data_Public_get_DCJMABDDJCF_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_LILBDMCOOFB_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OAFBLFBAOJJ_Private_FFGALNAPKCD_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_KCCPOLAGNBE_Public_Void_1;
 }

@@ -52,6 +52,12 @@ public partial class Collider2DComparers : NetworkSyncObject
                 *(uint*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(this)) + (int)IL2CPP.il2cpp_field_get_offset(Collider2DComparers.ItemCursor.NativeFieldInfoPtr_idx)) = value;
             }
         }
+
+        private static readonly IntPtr NativeFieldInfoPtr_idx;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PILBGHDHJLH_0;
     }
     public sealed class NameBinding : Il2CppSystem.Object
     {

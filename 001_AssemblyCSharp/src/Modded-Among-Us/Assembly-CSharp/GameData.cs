@@ -207,5 +207,115 @@ public partial class GameData : NetworkSyncObject
 				*(bool*)((byte*)(void*)base.Pointer + (ulong)IL2CPP.il2cpp_field_get_offset(GameData.PlayerInfo.NativeFieldInfoPtr_IsLocked)) = value;
 			}
 		}
+		
+		private static readonly IntPtr NativeFieldInfoPtr_Kind;
+		
+		private static readonly IntPtr NativeFieldInfoPtr_Label;
+		
+		private static readonly IntPtr NativeFieldInfoPtr_Level;
+		
+		private static readonly IntPtr NativeFieldInfoPtr_Id;
+		
+		private static readonly IntPtr NativeFieldInfoPtr_Timestamp;
+		
+		private static readonly IntPtr NativeFieldInfoPtr_Size;
+		
+		private static readonly IntPtr NativeFieldInfoPtr_IsEnabled;
+		
+		private static readonly IntPtr NativeFieldInfoPtr_Entries;
+		
+		private static readonly IntPtr NativeFieldInfoPtr_IsLocked;
+		
+		private static readonly IntPtr NativeFieldInfoPtr_Enabled;
+		
+		private static readonly IntPtr NativeFieldInfoPtr_Target;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_FGBDCOOJCKD_Public_Void_MessageWriter_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_BCJFMIKJAFN_Private_Boolean_FFGALNAPKCD_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_ACNCKMCGCPO_Public_CAAACHLJJNE_UInt32_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_FEJLLGGCJCC_Public_Void_MessageReader_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_HFBBFLCHBKN_Private_Boolean_FFGALNAPKCD_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_ACHMMEHFACG_Public_Void_MessageReader_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_ONHPDPBLPAG_Private_Boolean_FFGALNAPKCD_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_BCFAEFIEKII_Public_FFGALNAPKCD_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_HIIOALNENAP_Public_CAAACHLJJNE_UInt32_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_HABAMKONPDI_Public_Void_MessageWriter_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_DNFLDGDCFKL_Public_CAAACHLJJNE_UInt32_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_HLMJALDNAFM_Public_Void_MessageReader_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_NPMKBBJMGFC_Public_Void_MessageWriter_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_PNPLGEAGDNP_Public_Void_MessageReader_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_FKEMILHGOHK_Public_CAAACHLJJNE_UInt32_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_PKOIEHEFPBL_Public_CAAACHLJJNE_UInt32_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_JGHGGPHINHB_Public_Void_MessageReader_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_JFJAKGHDBOB_Public_Void_MessageWriter_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_HMEGLFENAPD_Private_Boolean_FFGALNAPKCD_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_OECMLEBONLJ_Private_Boolean_FFGALNAPKCD_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_DFEFPKNNMAI_Public_Void_MessageWriter_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_IBGBIKIAFJH_Private_Boolean_FFGALNAPKCD_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_FHOELMJAPIC_Public_FFGALNAPKCD_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_AJNGBLGMNLO_Public_Void_MessageWriter_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_ANMIICEPOFF_Public_Void_MessageReader_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_INLLKEJDFJK_Public_Void_MessageReader_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_EKADGMPFKPF_Public_CAAACHLJJNE_UInt32_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_BIIDBKACNJB_Public_get_FFGALNAPKCD_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_OGDPKDIAKIB_Public_Void_MessageWriter_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_FFGALNAPKCD_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_BIIPGLLDOGK_Public_CAAACHLJJNE_UInt32_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_NONGKGLGGJJ_Public_CAAACHLJJNE_UInt32_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_IHDEODEDHBM_Private_Boolean_FFGALNAPKCD_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_NFOFNCJJNAF_Public_FFGALNAPKCD_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_JMHIKDMFNPJ_Public_Void_MessageReader_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Byte_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_EEEEPDNDBPJ_Public_FFGALNAPKCD_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_AEHAJBDHPFA_Public_CAAACHLJJNE_UInt32_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_FMPPONDBAIA_Public_CAAACHLJJNE_UInt32_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_GHPFCKOLHOC_Public_CAAACHLJJNE_UInt32_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_IGIJNENGFLN_Private_Boolean_FFGALNAPKCD_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_HCBIPOOIPOD_Public_Void_MessageReader_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_AOJMJDMGAEI_Public_CAAACHLJJNE_UInt32_0;
+		
+		private static readonly IntPtr NativeMethodInfoPtr_DGLIHDHCKKJ_Private_Boolean_FFGALNAPKCD_0;
 	}
 }
