@@ -27,10 +27,10 @@ internal static unsafe class Program
 		// The mod.
 		var view = new Mscorlib_CollectionDebugView<int>(new ICollection<int>(scores));
 		var items = view.Items;
-		Console.Write("Debug view of the game's scores:");
+		System.Console.Write("Debug view of the game's scores:");
 		for (var i = 0; i < items.Length; i++)
-			Console.Write(" " + items[i]);
-		Console.WriteLine();
+			System.Console.Write(" " + items[i]);
+		System.Console.WriteLine();
 
 		// The host: the game's Twitch link, a DDE server that keeps its listeners in a static event field and
 		// hands each command it pumps to them.
@@ -58,10 +58,10 @@ internal static unsafe class Program
 		});
 
 		// The mod: listens to the Twitch link's commands.
-		SimpleDdeServer.add_OnExecute(DelegateSupport.ConvertDelegate<Il2CppSystem.Action<string>>(new Action<string>(command => Console.WriteLine("Twitch command reached the mod: " + command))));
+		SimpleDdeServer.add_OnExecute(DelegateSupport.ConvertDelegate<Il2CppSystem.Action<string>>(new Action<string>(command => System.Console.WriteLine("Twitch command reached the mod: " + command))));
 		var server = new SimpleDdeServer();
 		server.Register("TwitchLink");
 		server.Pump();
-		Console.WriteLine("DDE server instance id: " + server.instanceId);
+		System.Console.WriteLine("DDE server instance id: " + server.instanceId);
 	}
 }
