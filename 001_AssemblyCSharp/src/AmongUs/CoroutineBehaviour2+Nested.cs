@@ -223,5 +223,11 @@ public partial class CoroutineBehaviour2 : CoroutineBehaviourBase
 		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_Single_0;
+
+		static EdgePoints()
+		{
+			Il2CppClassPointerStore<EdgePoints>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CoroutineBehaviour2>.NativeClassPtr, "EdgePoints");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EdgePoints>.NativeClassPtr);
+		}
 	}
 }

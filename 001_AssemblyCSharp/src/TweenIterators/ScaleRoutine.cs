@@ -6,8 +6,26 @@ using UnityEngine;
 
 public sealed partial class TweenIterators : Il2CppSystem.Object
 {
+	static TweenIterators()
+	{
+		Il2CppClassPointerStore<TweenIterators>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "TweenIterators");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TweenIterators>.NativeClassPtr);
+	}
 	public sealed partial class ScaleRoutine : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___state;
+		private static readonly IntPtr NativeFieldInfoPtr___current;
+		private static readonly IntPtr NativeFieldInfoPtr_delay;
+		private static readonly IntPtr NativeFieldInfoPtr_duration;
+		private static readonly IntPtr NativeFieldInfoPtr_finalSize;
+		private static readonly IntPtr NativeFieldInfoPtr_target;
+		private static readonly IntPtr NativeFieldInfoPtr_t_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1;
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_1;
 		public unsafe ScaleRoutine(IntPtr pointer) : base(pointer)
 		{
 		}

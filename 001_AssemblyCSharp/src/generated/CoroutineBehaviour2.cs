@@ -6,6 +6,18 @@ using UnityEngine;
 
 public partial class CoroutineBehaviour2 : CoroutineBehaviourBase
 {
+	private static readonly IntPtr NativeFieldInfoPtr_HandSlot;
+
+	private static readonly IntPtr NativeFieldInfoPtr_BadHand;
+
+	private static readonly IntPtr NativeFieldInfoPtr_GoodHand;
+
+	private static readonly IntPtr NativeFieldInfoPtr_SplashSound;
+
+	private static readonly IntPtr NativeFieldInfoPtr_Sploosher;
+
+	private static readonly IntPtr NativeFieldInfoPtr_Sploosh;
+
 	[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 	public unsafe static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<CoroutineBehaviour2>.NativeClassPtr));
 
@@ -89,6 +101,18 @@ public partial class CoroutineBehaviour2 : CoroutineBehaviourBase
 
 	public CoroutineBehaviour2(IntPtr pointer) : base(pointer)
 	{
+	}
+
+	static CoroutineBehaviour2()
+	{
+		Il2CppClassPointerStore<CoroutineBehaviour2>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "CoroutineBehaviour2");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CoroutineBehaviour2>.NativeClassPtr);
+		NativeFieldInfoPtr_HandSlot = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CoroutineBehaviour2>.NativeClassPtr, "HandSlot");
+		NativeFieldInfoPtr_BadHand = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CoroutineBehaviour2>.NativeClassPtr, "BadHand");
+		NativeFieldInfoPtr_GoodHand = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CoroutineBehaviour2>.NativeClassPtr, "GoodHand");
+		NativeFieldInfoPtr_SplashSound = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CoroutineBehaviour2>.NativeClassPtr, "SplashSound");
+		NativeFieldInfoPtr_Sploosher = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CoroutineBehaviour2>.NativeClassPtr, "Sploosher");
+		NativeFieldInfoPtr_Sploosh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CoroutineBehaviour2>.NativeClassPtr, "Sploosh");
 	}
 
 	public sealed class SplashRoutine : Il2CppSystem.Object

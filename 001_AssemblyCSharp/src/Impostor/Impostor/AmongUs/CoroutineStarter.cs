@@ -316,4 +316,21 @@ public partial class CoroutineStarter : MonoBehaviour
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
+
+	static CoroutineStarter()
+	{
+		Il2CppClassPointerStore<CoroutineStarter>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "CoroutineStarter");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CoroutineStarter>.NativeClassPtr);
+		NativeFieldInfoPtr_BlurAnim = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CoroutineStarter>.NativeClassPtr, "BlurAnim");
+		NativeFieldInfoPtr_bodyPrefab = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CoroutineStarter>.NativeClassPtr, "bodyPrefab");
+		NativeFieldInfoPtr_BodyOffset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CoroutineStarter>.NativeClassPtr, "BodyOffset");
+		NativeMethodInfoPtr_CFOBGGBBHKG_Public_IEnumerator_FFGALNAPKCD_FFGALNAPKCD_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CoroutineStarter>.NativeClassPtr, false, "CFOBGGBBHKG", "Il2CppSystem.Collections.IEnumerator", new string[2] { "FFGALNAPKCD", "FFGALNAPKCD" });
+		NativeMethodInfoPtr_CoPerformKill_Public_IEnumerator_FFGALNAPKCD_FFGALNAPKCD_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CoroutineStarter>.NativeClassPtr, false, "CoPerformKill", "Il2CppSystem.Collections.IEnumerator", new string[2] { "FFGALNAPKCD", "FFGALNAPKCD" });
+		NativeMethodInfoPtr_MFNGOPOMIAP_Public_IEnumerator_FFGALNAPKCD_FFGALNAPKCD_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CoroutineStarter>.NativeClassPtr, false, "MFNGOPOMIAP", "Il2CppSystem.Collections.IEnumerator", new string[2] { "FFGALNAPKCD", "FFGALNAPKCD" });
+		NativeMethodInfoPtr_PDJDDNMIHPM_Public_IEnumerator_FFGALNAPKCD_FFGALNAPKCD_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CoroutineStarter>.NativeClassPtr, false, "PDJDDNMIHPM", "Il2CppSystem.Collections.IEnumerator", new string[2] { "FFGALNAPKCD", "FFGALNAPKCD" });
+		NativeMethodInfoPtr_AEOOEDDHHOE_Public_IEnumerator_FFGALNAPKCD_FFGALNAPKCD_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CoroutineStarter>.NativeClassPtr, false, "AEOOEDDHHOE", "Il2CppSystem.Collections.IEnumerator", new string[2] { "FFGALNAPKCD", "FFGALNAPKCD" });
+		NativeMethodInfoPtr_CDLIEAECEBB_Public_IEnumerator_FFGALNAPKCD_FFGALNAPKCD_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CoroutineStarter>.NativeClassPtr, false, "CDLIEAECEBB", "Il2CppSystem.Collections.IEnumerator", new string[2] { "FFGALNAPKCD", "FFGALNAPKCD" });
+		NativeMethodInfoPtr_KFAOCACAOPK_Public_IEnumerator_FFGALNAPKCD_FFGALNAPKCD_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CoroutineStarter>.NativeClassPtr, false, "KFAOCACAOPK", "Il2CppSystem.Collections.IEnumerator", new string[2] { "FFGALNAPKCD", "FFGALNAPKCD" });
+		NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CoroutineStarter>.NativeClassPtr, false, "Method", "System.Void", new string[0]);
+	}
 }
