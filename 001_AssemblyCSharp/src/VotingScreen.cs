@@ -6,6 +6,24 @@ public partial class VotingScreen : NetworkSyncObject
 {
     public sealed partial class CoroutineIterator : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr___state;
+
+        private static readonly IntPtr NativeFieldInfoPtr___current;
+
+        private static readonly IntPtr NativeFieldInfoPtr___this;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_1;
+
         [ObsoleteAttribute("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
         public static Il2CppSystem.Type Il2CppType
         {
@@ -359,6 +377,20 @@ public partial class VotingScreen : NetworkSyncObject
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VotingScreen.ObjectCompilerGeneratedNPrivateSealedObFu2HDBoByFu2InSBUnique.NativeMethodInfoPtr_Method_Internal_SByte_HDJGDMFCHDN_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(sbyte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		}
+
+		static ObjectCompilerGeneratedNPrivateSealedObFu2HDBoByFu2InSBUnique()
+		{
+			Il2CppClassPointerStore<VotingScreen.ObjectCompilerGeneratedNPrivateSealedObFu2HDBoByFu2InSBUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<VotingScreen>.NativeClassPtr, "<>c");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<VotingScreen.ObjectCompilerGeneratedNPrivateSealedObFu2HDBoByFu2InSBUnique>.NativeClassPtr);
+			VotingScreen.ObjectCompilerGeneratedNPrivateSealedObFu2HDBoByFu2InSBUnique.NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VotingScreen.ObjectCompilerGeneratedNPrivateSealedObFu2HDBoByFu2InSBUnique>.NativeClassPtr, false, "Method", "System.Void");
+			VotingScreen.ObjectCompilerGeneratedNPrivateSealedObFu2HDBoByFu2InSBUnique.NativeMethodInfoPtr_Method_Internal_Boolean_HDJGDMFCHDN_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VotingScreen.ObjectCompilerGeneratedNPrivateSealedObFu2HDBoByFu2InSBUnique>.NativeClassPtr, false, "Method", "System.Boolean", "HDJGDMFCHDN");
+			VotingScreen.ObjectCompilerGeneratedNPrivateSealedObFu2HDBoByFu2InSBUnique.NativeMethodInfoPtr_Method_Internal_Int32_HDJGDMFCHDN_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VotingScreen.ObjectCompilerGeneratedNPrivateSealedObFu2HDBoByFu2InSBUnique>.NativeClassPtr, false, "Method", "System.Int32", "HDJGDMFCHDN");
+			VotingScreen.ObjectCompilerGeneratedNPrivateSealedObFu2HDBoByFu2InSBUnique.NativeMethodInfoPtr_Method_Internal_SByte_HDJGDMFCHDN_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VotingScreen.ObjectCompilerGeneratedNPrivateSealedObFu2HDBoByFu2InSBUnique>.NativeClassPtr, false, "Method", "System.SByte", "HDJGDMFCHDN");
+		}
+
+		public ObjectCompilerGeneratedNPrivateSealedObFu2HDBoByFu2InSBUnique(IntPtr a) : base(a)
+		{
 		}
     }
 }

@@ -5,6 +5,114 @@ using UnityEngine;
 
 public partial class VotingScreen : NetworkSyncObject
 {
+	private static readonly IntPtr NativeFieldInfoPtr_VoteTimeLimit;
+
+	private static readonly IntPtr NativeFieldInfoPtr_DiscussionTimeScale;
+
+	private static readonly IntPtr NativeFieldInfoPtr_Instance;
+
+	private static readonly IntPtr NativeFieldInfoPtr_ButtonParent;
+
+	private static readonly IntPtr NativeFieldInfoPtr_TitleText;
+
+	private static readonly IntPtr NativeFieldInfoPtr_VoteOrigin;
+
+	private static readonly IntPtr NativeFieldInfoPtr_VoteButtonOffsets;
+
+	private static readonly IntPtr NativeFieldInfoPtr_VoteIconOffsets;
+
+	private static readonly IntPtr NativeFieldInfoPtr_SkipButtonOffsets;
+
+	private static readonly IntPtr NativeFieldInfoPtr_SkipVoteButton;
+
+	private static readonly IntPtr NativeFieldInfoPtr_PlayerButtons;
+
+	private static readonly IntPtr NativeFieldInfoPtr_PlayerButtonPrefab;
+
+	private static readonly IntPtr NativeFieldInfoPtr_PlayerVotePrefab;
+
+	private static readonly IntPtr NativeFieldInfoPtr_CrackedGlass;
+
+	private static readonly IntPtr NativeFieldInfoPtr_Glass;
+
+	private static readonly IntPtr NativeFieldInfoPtr_ProceedButton;
+
+	private static readonly IntPtr NativeFieldInfoPtr_VoteSound;
+
+	private static readonly IntPtr NativeFieldInfoPtr_VoteLockinSound;
+
+	private static readonly IntPtr NativeFieldInfoPtr_VoteEndingSound;
+
+	private static readonly IntPtr NativeFieldInfoPtr_VoteData;
+
+	private static readonly IntPtr NativeFieldInfoPtr_SkippedVoting;
+
+	private static readonly IntPtr NativeFieldInfoPtr_HostIcon;
+
+	private static readonly IntPtr NativeFieldInfoPtr_KillBackground;
+
+	private static readonly IntPtr NativeFieldInfoPtr_PlayerCard;
+
+	private static readonly IntPtr NativeFieldInfoPtr_AllowSkip;
+
+	private static readonly IntPtr NativeFieldInfoPtr_TimerText;
+
+	private static readonly IntPtr NativeFieldInfoPtr_discussionTimer;
+
+	private static readonly IntPtr NativeFieldInfoPtr_VoteOutcome;
+
+	private static readonly IntPtr NativeFieldInfoPtr_IsDiscussing;
+
+	private static readonly IntPtr NativeFieldInfoPtr_ProceedDelay;
+
+	private static readonly IntPtr NativeFieldInfoPtr_MaxVotes;
+
+	private static readonly IntPtr NativeMethodInfoPtr_FKHCMFFDDKH_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_MPMNICIFLAH_Private_Void_ArrayOf_Byte_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_IPKEDOJGJGI_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_IOCEGFONOOK_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_FBNKEAEKKJE_Private_Void_ArrayOf_Byte_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_KJFFMBFKCDH_Private_Void_ArrayOf_Byte_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_KNCGIDPDBKJ_Public_IEnumerator_DCJMABDDJCF_DCJMABDDJCF_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ODAFJHBCJIB_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Close_Public_Void_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CCEPEINGBCN_Private_ArrayOf_Byte_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_FFINCJCIJED_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_BDHMNNFJHGN_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_KOMGPDMMCMF_Public_Virtual_Final_New_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_PFCBAKJDFHL_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_KAEGKFCNOHD_Private_ArrayOf_Byte_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_MBKLDMPBCJC_Public_Virtual_Final_New_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_LPJNLDNMGFH_Public_IEnumerator_DCJMABDDJCF_DCJMABDDJCF_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_DKFCNGFIOOM_Public_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_NKMIAJNPJHB_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CoIntro_Public_IEnumerator_DCJMABDDJCF_DCJMABDDJCF_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Public_Void_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_MCGODKJFIBI_Private_HDJGDMFCHDN_DCJMABDDJCF_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+
 	[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 	public new static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<VotingScreen>.NativeClassPtr));
 
@@ -393,6 +501,66 @@ public partial class VotingScreen : NetworkSyncObject
 		{
 			*(int*)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MaxVotes)) = value;
 		}
+	}
+
+	static VotingScreen()
+	{
+		Il2CppClassPointerStore<VotingScreen>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "VotingScreen");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<VotingScreen>.NativeClassPtr);
+		NativeFieldInfoPtr_VoteTimeLimit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VotingScreen>.NativeClassPtr, "VoteTimeLimit");
+		NativeFieldInfoPtr_DiscussionTimeScale = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VotingScreen>.NativeClassPtr, "DiscussionTimeScale");
+		NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VotingScreen>.NativeClassPtr, "Instance");
+		NativeFieldInfoPtr_ButtonParent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VotingScreen>.NativeClassPtr, "ButtonParent");
+		NativeFieldInfoPtr_TitleText = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VotingScreen>.NativeClassPtr, "TitleText");
+		NativeFieldInfoPtr_VoteOrigin = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VotingScreen>.NativeClassPtr, "VoteOrigin");
+		NativeFieldInfoPtr_VoteButtonOffsets = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VotingScreen>.NativeClassPtr, "VoteButtonOffsets");
+		NativeFieldInfoPtr_VoteIconOffsets = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VotingScreen>.NativeClassPtr, "VoteIconOffsets");
+		NativeFieldInfoPtr_SkipButtonOffsets = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VotingScreen>.NativeClassPtr, "SkipButtonOffsets");
+		NativeFieldInfoPtr_SkipVoteButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VotingScreen>.NativeClassPtr, "SkipVoteButton");
+		NativeFieldInfoPtr_PlayerButtons = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VotingScreen>.NativeClassPtr, "PlayerButtons");
+		NativeFieldInfoPtr_PlayerButtonPrefab = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VotingScreen>.NativeClassPtr, "PlayerButtonPrefab");
+		NativeFieldInfoPtr_PlayerVotePrefab = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VotingScreen>.NativeClassPtr, "PlayerVotePrefab");
+		NativeFieldInfoPtr_CrackedGlass = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VotingScreen>.NativeClassPtr, "CrackedGlass");
+		NativeFieldInfoPtr_Glass = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VotingScreen>.NativeClassPtr, "Glass");
+		NativeFieldInfoPtr_ProceedButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VotingScreen>.NativeClassPtr, "ProceedButton");
+		NativeFieldInfoPtr_VoteSound = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VotingScreen>.NativeClassPtr, "VoteSound");
+		NativeFieldInfoPtr_VoteLockinSound = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VotingScreen>.NativeClassPtr, "VoteLockinSound");
+		NativeFieldInfoPtr_VoteEndingSound = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VotingScreen>.NativeClassPtr, "VoteEndingSound");
+		NativeFieldInfoPtr_VoteData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VotingScreen>.NativeClassPtr, "VoteData");
+		NativeFieldInfoPtr_SkippedVoting = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VotingScreen>.NativeClassPtr, "SkippedVoting");
+		NativeFieldInfoPtr_HostIcon = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VotingScreen>.NativeClassPtr, "HostIcon");
+		NativeFieldInfoPtr_KillBackground = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VotingScreen>.NativeClassPtr, "KillBackground");
+		NativeFieldInfoPtr_PlayerCard = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VotingScreen>.NativeClassPtr, "PlayerCard");
+		NativeFieldInfoPtr_AllowSkip = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VotingScreen>.NativeClassPtr, "AllowSkip");
+		NativeFieldInfoPtr_TimerText = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VotingScreen>.NativeClassPtr, "TimerText");
+		NativeFieldInfoPtr_discussionTimer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VotingScreen>.NativeClassPtr, "discussionTimer");
+		NativeFieldInfoPtr_VoteOutcome = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VotingScreen>.NativeClassPtr, "VoteOutcome");
+		NativeFieldInfoPtr_IsDiscussing = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VotingScreen>.NativeClassPtr, "IsDiscussing");
+		NativeFieldInfoPtr_ProceedDelay = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VotingScreen>.NativeClassPtr, "ProceedDelay");
+		NativeFieldInfoPtr_MaxVotes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VotingScreen>.NativeClassPtr, "MaxVotes");
+		NativeMethodInfoPtr_FKHCMFFDDKH_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VotingScreen>.NativeClassPtr, false, "FKHCMFFDDKH", "System.Void");
+		NativeMethodInfoPtr_MPMNICIFLAH_Private_Void_ArrayOf_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VotingScreen>.NativeClassPtr, false, "MPMNICIFLAH", "System.Void", "System.Byte[]");
+		NativeMethodInfoPtr_IPKEDOJGJGI_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VotingScreen>.NativeClassPtr, false, "IPKEDOJGJGI", "System.Void");
+		NativeMethodInfoPtr_IOCEGFONOOK_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VotingScreen>.NativeClassPtr, false, "IOCEGFONOOK", "System.Void");
+		NativeMethodInfoPtr_FBNKEAEKKJE_Private_Void_ArrayOf_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VotingScreen>.NativeClassPtr, false, "FBNKEAEKKJE", "System.Void", "System.Byte[]");
+		NativeMethodInfoPtr_KJFFMBFKCDH_Private_Void_ArrayOf_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VotingScreen>.NativeClassPtr, false, "KJFFMBFKCDH", "System.Void", "System.Byte[]");
+		NativeMethodInfoPtr_KNCGIDPDBKJ_Public_IEnumerator_DCJMABDDJCF_DCJMABDDJCF_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VotingScreen>.NativeClassPtr, false, "KNCGIDPDBKJ", "System.Collections.IEnumerator", "DCJMABDDJCF", "DCJMABDDJCF");
+		NativeMethodInfoPtr_ODAFJHBCJIB_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VotingScreen>.NativeClassPtr, false, "ODAFJHBCJIB", "System.Void");
+		NativeMethodInfoPtr_Close_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VotingScreen>.NativeClassPtr, false, "Close", "System.Void");
+		NativeMethodInfoPtr_CCEPEINGBCN_Private_ArrayOf_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VotingScreen>.NativeClassPtr, false, "CCEPEINGBCN", "System.Byte[]");
+		NativeMethodInfoPtr_FFINCJCIJED_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VotingScreen>.NativeClassPtr, false, "FFINCJCIJED", "System.Void");
+		NativeMethodInfoPtr_BDHMNNFJHGN_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VotingScreen>.NativeClassPtr, false, "BDHMNNFJHGN", "System.Void");
+		NativeMethodInfoPtr_KOMGPDMMCMF_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VotingScreen>.NativeClassPtr, false, "KOMGPDMMCMF", "System.Void");
+		NativeMethodInfoPtr_PFCBAKJDFHL_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VotingScreen>.NativeClassPtr, false, "PFCBAKJDFHL", "System.Void");
+		NativeMethodInfoPtr_KAEGKFCNOHD_Private_ArrayOf_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VotingScreen>.NativeClassPtr, false, "KAEGKFCNOHD", "System.Byte[]");
+		NativeMethodInfoPtr_MBKLDMPBCJC_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VotingScreen>.NativeClassPtr, false, "MBKLDMPBCJC", "System.Void");
+		NativeMethodInfoPtr_LPJNLDNMGFH_Public_IEnumerator_DCJMABDDJCF_DCJMABDDJCF_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VotingScreen>.NativeClassPtr, false, "LPJNLDNMGFH", "System.Collections.IEnumerator", "DCJMABDDJCF", "DCJMABDDJCF");
+		NativeMethodInfoPtr_DKFCNGFIOOM_Public_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VotingScreen>.NativeClassPtr, false, "DKFCNGFIOOM", "System.Int32");
+		NativeMethodInfoPtr_NKMIAJNPJHB_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VotingScreen>.NativeClassPtr, false, "NKMIAJNPJHB", "System.Void");
+		NativeMethodInfoPtr_CoIntro_Public_IEnumerator_DCJMABDDJCF_DCJMABDDJCF_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VotingScreen>.NativeClassPtr, false, "CoIntro", "System.Collections.IEnumerator", "DCJMABDDJCF", "DCJMABDDJCF");
+		NativeMethodInfoPtr_Update_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VotingScreen>.NativeClassPtr, false, "Update", "System.Void");
+		NativeMethodInfoPtr_MCGODKJFIBI_Private_HDJGDMFCHDN_DCJMABDDJCF_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VotingScreen>.NativeClassPtr, false, "MCGODKJFIBI", "HDJGDMFCHDN", "DCJMABDDJCF");
+		NativeMethodInfoPtr_Awake_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VotingScreen>.NativeClassPtr, false, "Awake", "System.Void");
 	}
 
 	public VotingScreen(IntPtr pointer)
