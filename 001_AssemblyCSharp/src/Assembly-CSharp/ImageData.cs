@@ -6,7 +6,7 @@ using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 
 [Serializable]
-[StructLayout(LayoutKind.Sequential)]
+[StructLayout(LayoutKind.Auto)]
 public sealed class ImageData : Il2CppSystem.ValueType
 {
 	static ImageData()
