@@ -6,7 +6,7 @@ using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 
 [Serializable]
-[StructLayout(LayoutKind.Auto)]
+[StructLayout(LayoutKind.Sequential)]
 public sealed class ImageData : Il2CppSystem.ValueType
 {
 	static ImageData()

@@ -6,6 +6,7 @@ namespace Il2CppSystem
 {
 	using IntPtr = global::System.IntPtr;
 
+	[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
 	public class Object : Il2CppObjectBase
 	{
 		public Object(IntPtr pointer) : base(pointer) { }

@@ -5,6 +5,7 @@ namespace Il2CppSystem
 {
 	using IntPtr = global::System.IntPtr;
 
+	[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
 	public class ValueType : Object
 	{
 		public ValueType(IntPtr pointer) : base(pointer) { }
