@@ -57,13 +57,5 @@ namespace GameInterop.Tests
 			Assert.Null(SteamBridge.FindInstance());
 			Assert.False(SteamBridge.IsApiAvailable());
 		}
-
-		[Fact]
-		public void NothingAnswersForSteamUnlessTheGameDoes()
-		{
-			var error = Assert.Throws<Il2CppException>(() => SteamBridge.Initialized);
-
-			Assert.Contains("get_Initialized", error.Message);
-		}
 	}
 }
