@@ -44,9 +44,8 @@ namespace GameInterop.Tests
 			var collection = Host.New<ItemCollection>();
 			var selectorPtr = Host.New<ItemCollection.IpSelector>();
 			*Host.Field<ItemCollection.IpSelector>(selectorPtr, "bestIp") = IL2CPP.ManagedStringToIl2Cpp("eu-west");
-			var regions = new Dictionary<IntPtr, string> { [Host.New<ServerList>()] = "eu-west", [Host.New<ServerList>()] = "na-east" };
-			Host.Play<ItemCollection.IpSelector>(100675357, (self, args)
-				=> Host.Box(regions[(IntPtr)args[0]] == IL2CPP.Il2CppStringToManaged(*Host.Field<ItemCollection.IpSelector>(self, "bestIp"))));
+			Host.Play<ItemCollection.IpSelector>(100675357, (self, args) => Host.Box(IL2CPP.il2cpp_object_get_class((IntPtr)args[0]) == Host.Class<ServerList>()
+				&& IL2CPP.Il2CppStringToManaged(*Host.Field<ServerList>((IntPtr)args[0], "Name")) == IL2CPP.Il2CppStringToManaged(*Host.Field<ItemCollection.IpSelector>(self, "bestIp"))));
 			var pings = new[] { Host.New<Ping>(), Host.New<Ping>() };
 			var pingerPtr = Host.New<ItemCollection.PingIterator>();
 			*(int*)Host.Field<ItemCollection.PingIterator>(pingerPtr, "<>1__state") = 1;
@@ -70,8 +69,8 @@ namespace GameInterop.Tests
 			Assert.Equal("eu-west", selector.bestIp);
 			selector.bestIp = "na-east";
 			var picked = new List<bool>();
-			foreach (var region in regions.Keys)
-				picked.Add(selector.Method_Internal_Boolean_ServerList_0(new ServerList(region)));
+			foreach (var region in new[] { "eu-west", "na-east" })
+				picked.Add(selector.Method_Internal_Boolean_ServerList_0(new ServerList(region, "12", new NetworkRecord[0])));
 			pinger.__state = -1;
 			pinger.Pings = new Il2CppReferenceArray<Ping>(new[] { pinger.Pings[1] });
 			var delta = new KHHOBDIMOLM(Host.New<KHHOBDIMOLM>()).Delta;

@@ -1,4 +1,4 @@
-// Job 10, Sound: a mod reads and retunes an ambient sound controller, drives an audio playback and hands the game a callback.
+// Job 10, Sound: a mod finds the game's audio manager, reads and retunes an ambient sound controller, drives an audio playback and hands the game a callback.
 using System;
 using System.Collections.Generic;
 using UnhollowerBaseLib;
@@ -39,8 +39,12 @@ namespace GameInterop.Tests
 			});
 			IL2CPP.SetMethodBody(PlaybackMethod("ODPIHGPIPKN", "UnityEngine.AudioSource"), (self, args) => sources[self]);
 			var playbackPtr = Host.New<AudioPlayback>();
+			var managerPtr = Host.New<AudioManager>();
+			IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(Host.Class<AudioManager>(), "Instance2"), (void*)managerPtr);
+			IL2CPP.SetStaticFieldValue(IL2CPP.GetIl2CppField(Host.Class<AudioManager>(), "MusicVolume"), 0.6f);
 
 			// The mod.
+			Assert.Equal((managerPtr, 0.6f), (AudioManager.Instance2.Pointer, AudioManager.MusicVolume));
 			var controller = new AmbientSoundController(controllerPtr);
 			Assert.Equal(hum, controller.AmbientSound.Pointer);
 			Assert.Equal(0.4f, controller.AmbientVolume);

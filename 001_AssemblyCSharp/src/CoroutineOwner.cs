@@ -14,6 +14,14 @@ public partial class CoroutineOwner : ScreenTransition
         CoroutineOwner.NativeMethodInfoPtr_LGEHNNCNIDH_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CoroutineOwner>.NativeClassPtr, false, "LGEHNNCNIDH", "System.Void", new string[0]);
     }
 
+    public CoroutineOwner(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    public CoroutineOwner() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CoroutineOwner>.NativeClassPtr))
+    {
+    }
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 157943, XrefRangeEnd = 157944, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void Execute()

@@ -17,6 +17,8 @@ public partial class Pathfinder : NetworkSyncObject {
 			NativeFieldInfoPtr_tolerance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NearbySearchIterator>.NativeClassPtr, "tolerance");
 			NativeFieldInfoPtr_body_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NearbySearchIterator>.NativeClassPtr, "body_0");
 		}
+		public NearbySearchIterator(nint pointer) : base(pointer) {
+		}
 		private static readonly nint NativeFieldInfoPtr_worldPos;
 		private static readonly nint NativeFieldInfoPtr___this;
 		private static readonly nint NativeFieldInfoPtr_tolerance;

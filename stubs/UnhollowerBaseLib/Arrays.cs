@@ -58,6 +58,8 @@ namespace UnhollowerBaseLib
 				this[i] = values[i];
 		}
 
+		public static implicit operator Il2CppReferenceArray<T>(T[] values) => values == null ? null : new Il2CppReferenceArray<T>(values);
+
 		public override unsafe T this[int index]
 		{
 			get => IL2CPP.PointerToValueGeneric<T>((IntPtr)ElementAddress(index, IntPtr.Size), true, false);

@@ -405,7 +405,7 @@ namespace UnityEngine.Audio
 
 namespace UnityEngine.Serialization
 {
-	[global::System.AttributeUsage(global::System.AttributeTargets.Field)]
+	[global::System.AttributeUsage(global::System.AttributeTargets.Field | global::System.AttributeTargets.Property)]
 	public class FormerlySerializedAsAttribute : global::System.Attribute
 	{
 		public FormerlySerializedAsAttribute(string oldName) { OldName = oldName; }

@@ -310,6 +310,10 @@ public partial class ViewportRig : ScreenTransition
 			ViewportRig.TimerEnumerator.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ViewportRig.TimerEnumerator>.NativeClassPtr, false, "Method", "System.Object");
 		}
 
+		public TimerEnumerator(IntPtr a) : base(a)
+		{
+		}
+
 		[CallerCount(10657)]
 		public unsafe void Method_Private_Virtual_Final_New_Void_0()
 		{

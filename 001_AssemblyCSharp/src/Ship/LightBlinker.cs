@@ -220,6 +220,9 @@ public partial class LightBlinker : ScreenTransition {
 			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(classPointer, false, "Method", "System.Object");
 		}
 
+		public BlinkRoutine(nint pointer) : base(pointer) {
+		}
+
 		[CallerCount(10657)]
 		public void Method_Private_Virtual_Final_New_Void_0() {
 			InvokeVirtual(this, NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0);

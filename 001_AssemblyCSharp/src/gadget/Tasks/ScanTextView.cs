@@ -531,6 +531,9 @@ public partial class ScanTextView : ScreenTransition
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ScanTextView.ScanWaiter>.NativeClassPtr);
 			NativeMethodInfoPtr_Dispose = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScanTextView.ScanWaiter>.NativeClassPtr, false, "Dispose", "System.Void", new string[0]);
 		}
+		public ScanWaiter(IntPtr a) : base(a)
+		{
+		}
 		[CallerCount(10657)]
 		public unsafe void Dispose()
 		{
